@@ -1,0 +1,60 @@
+namespace SyviRen
+{
+    partial class barcodeView
+    {
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+        private CrystalDecisions.Windows.Forms.CrystalReportViewer crystalReportViewer1;
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+                this.crystalReportViewer1 = new CrystalDecisions.Windows.Forms.CrystalReportViewer();
+                this.SuspendLayout();
+                // 
+                // crystalReportViewer1
+                // 
+                this.crystalReportViewer1.ActiveViewIndex = -1;
+                this.crystalReportViewer1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+                this.crystalReportViewer1.Cursor = System.Windows.Forms.Cursors.Default;
+                this.crystalReportViewer1.Dock = System.Windows.Forms.DockStyle.Fill;
+                this.crystalReportViewer1.Location = new System.Drawing.Point(0, 0);
+                this.crystalReportViewer1.Name = "crystalReportViewer1";
+                this.crystalReportViewer1.Size = new System.Drawing.Size(684, 521);
+                this.crystalReportViewer1.TabIndex = 0;
+                // 
+                // barcodeView
+                // 
+                this.ClientSize = new System.Drawing.Size(684, 521);
+                this.Controls.Add(this.crystalReportViewer1);
+                this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedToolWindow;
+                this.Name = "barcodeView";
+                this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+                this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
+                this.Load += new System.EventHandler(this.barcodeView_Load);
+                this.ResumeLayout(false);
+
+        }
+
+        #endregion
+    }
+}
