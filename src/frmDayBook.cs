@@ -1,5 +1,3 @@
-using SyviRen.Class;
-using SyviRen.Forms;
 using System;
 using System.Data;
 using System.Linq;

@@ -1,12 +1,4 @@
-using ClothingERP.Data.DAL;
-using SyviRen.Accounts;
-using SyviRen.Master;
-using SyviRen.Purchase;
-using SyviRen.Purchase.Report;
 using SyviRen.Reports;
-using SyviRen.Reports.BalanceSheet;
-using SyviRen.Sale;
-using SyviRen.Transaction;
 using System;
 using System.Data;
 using System.Windows.Forms;
@@ -62,10 +54,14 @@ namespace SyviRen
                     string path = cf.GetSingleValueCmp("SELECT backupPath FROM tb_companyInfo WHERE CmpCode = '" + (CommanFunctions.cmpCode ?? string.Empty).Replace("'", "''") + "'");
                     // The backup runs only when the user confirmed the dialog and a backup path is
                     // stored for the company.
-                    if (path != string.Empty)
+                    if (!string.IsNullOrEmpty(path))
                     {
                         // Call your backup method
                         cf.BackupDatabase(CommanFunctions.DatabasePath, path, CommanFunctions.cmpCode);
+                    }
+                    else
+                    {
+                        new frmMsgOk("No backup folder is set. Set it in Admin Panel > Data Backup.").ShowDialog();
                     }
                 }
             }

@@ -258,7 +258,7 @@ namespace SyviRen
             string SellPrintCategory = cf.GetSingleValue("SELECT SetValues from tb_Prints_Settings where srno = 5");
             // An empty result leaves the current CommanFunctions value in place instead of
             // overwriting it.
-            if (SellPrintCategory != string.Empty)
+            if (!string.IsNullOrEmpty(SellPrintCategory))
             {
                 CommanFunctions.SellPrintCategory = SellPrintCategory;
             }
@@ -266,7 +266,7 @@ namespace SyviRen
             //Vouchers
             string VoucherPrintCategory = cf.GetSingleValue("SELECT SetValues from tb_Prints_Settings where srno = 19");
             // An empty result keeps the existing voucher print category.
-            if (VoucherPrintCategory != string.Empty)
+            if (!string.IsNullOrEmpty(VoucherPrintCategory))
             {
                 CommanFunctions.VoucherPrintCategory = VoucherPrintCategory;
             }
@@ -274,7 +274,7 @@ namespace SyviRen
             //Sale Templates
             string saleTemplateID = cf.GetSingleValue("SELECT SetValues from tb_Prints_Settings where srno = 20");
             // An empty result keeps the existing sale template id.
-            if (saleTemplateID != string.Empty)
+            if (!string.IsNullOrEmpty(saleTemplateID))
             {
                 CommanFunctions.saleTemplateID = saleTemplateID;
             }
@@ -298,7 +298,7 @@ namespace SyviRen
                 CommanFunctions.cmpAdd1 = dr["address1"].ToString();
                 CommanFunctions.cmpAdd2 = dr["address2"].ToString();
                 CommanFunctions.cmpAdd3 = dr["address3"].ToString();
-                CommanFunctions.cmpAdd4 = dr["address3"].ToString();
+                CommanFunctions.cmpAdd4 = dr["address4"].ToString();
 
                 //Check Messging is enabled latestly
                 string EnableMessage = dr["EnableMessage"].ToString();

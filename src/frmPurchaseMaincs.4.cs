@@ -3,9 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 using System.Linq;
 using System.Data.OleDb;
-using form_sizeChange;
-using SyviRen.resourcces.cs_file.HoldHelper;
-using SyviRen.resourcces.cs_file;
 
 
 namespace SyviRen

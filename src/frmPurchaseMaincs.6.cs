@@ -1,8 +1,6 @@
 using System;
 using System.Data.OleDb;
 using System.Windows.Forms;
-using SyviRen.Functions;
-using SyviRen.Master_Concern;
 using System.Drawing;
 
 namespace SyviRen

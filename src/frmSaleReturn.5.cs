@@ -11,17 +11,6 @@ namespace SyviRen
     public partial class frmSaleReturn : Form
     {
         /// <summary>
-        /// Returns the parsed integer re-printed, or the bare word NULL when the text is empty or
-        /// not a whole number. "Tr_id = NULL" matches no row, so bad input finds nothing instead of
-        /// breaking the query. Surrounding spaces are accepted, so " 42 " becomes "42".
-        /// </summary>
-        private static string SqlNumber(string value)
-        {
-            long number;
-            return long.TryParse(value, out number) ? number.ToString() : "NULL";
-        }
-
-        /// <summary>
         /// Doubles each single quote so the value stays inside one quoted SQL literal; for example
         /// O'Neil becomes O''Neil. Null becomes an empty string.
         /// </summary>

@@ -1,0 +1,10 @@
+namespace SyviRen
+{
+    partial class FrmExpenseAccMaster
+    {
+        private void InitializeComponent()
+        {
+            this.Name = "FrmExpenseAccMaster";
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace SyviRen
+{
+    public partial class FrmExpenseAccMaster : frmGenralAccount
+    {
+        public FrmExpenseAccMaster()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace SyviRen
+{
+    partial class frmBankLoanAccount
+    {
+        private void InitializeComponent()
+        {
+            this.Name = "frmBankLoanAccount";
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace SyviRen
+{
+    public partial class frmBankLoanAccount : frmGenralAccount
+    {
+        public frmBankLoanAccount()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,25 @@
+namespace SyviRen
+{
+    partial class frmGenralAccount
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.SuspendLayout();
+            this.ClientSize = new System.Drawing.Size(900, 600);
+            this.Name = "frmGenralAccount";
+            this.Text = "frmGenralAccount";
+            this.ResumeLayout(false);
+        }
+    }
+}

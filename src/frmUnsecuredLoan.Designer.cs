@@ -1,0 +1,10 @@
+namespace SyviRen
+{
+    partial class frmUnsecuredLoan
+    {
+        private void InitializeComponent()
+        {
+            this.Name = "frmUnsecuredLoan";
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace SyviRen
+{
+    public partial class frmUnsecuredLoan : frmGenralAccount
+    {
+        public frmUnsecuredLoan()
+        {
+            InitializeComponent();
+        }
+    }
+}
