@@ -15,7 +15,6 @@ using System.Runtime.InteropServices;
 using System.Text.RegularExpressions;
 using System.Threading.Tasks;
 using System.Web;
-using System.Web.UI;
 using System.Windows.Forms;
 using Excel = Microsoft.Office.Interop.Excel;
 
@@ -751,12 +750,12 @@ namespace SyviRen
                     throw new FormatException("Invalid financial year format.");
                 int startYear = int.Parse(yearParts[0]);
                 DateTime startDate = new DateTime(startYear, 4, 1);
-                return startDate.ToString("dd/MM/yyyy");
+                return "#" + startDate.ToString("MM/dd/yyyy") + "#";
             }
             catch (Exception ex)
             {
                 MessageBox.Show("Error setting financial year: " + ex.Message);
-                return DateTime.Now.ToString("dd/MM/yyyy");
+                return "#" + DateTime.Now.ToString("MM/dd/yyyy") + "#";
             }
         }
         public static double SumColumnWhere(DataGridView dataGridView, string sumColumnName, string filterColumnName, string filterValue)

@@ -4,7 +4,9 @@ namespace SyviRen
     {
         private void InitializeComponent()
         {
+            this.lblTitle.Text = "Expense Master";
             this.Name = "FrmExpenseAccMaster";
+            this.Text = "Expense Master";
         }
     }
 }

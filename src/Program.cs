@@ -1,7 +1,9 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using Mono.Data.Sqlite;
 
@@ -26,6 +28,8 @@ namespace SyviRen
 
         public static void Start()
         {
+            // The code reads and writes dates and amounts as an Indian Windows does (day first).
+            CultureInfo.DefaultThreadCurrentCulture = Thread.CurrentThread.CurrentCulture = new CultureInfo("en-IN");
             Dictionary<string, string> ini = File.ReadAllLines(Path.Combine(Application.StartupPath, "app.ini"))
                 .Where(l => l.Contains("="))
                 .ToDictionary(l => l.Substring(0, l.IndexOf('=')).Trim(), l => l.Substring(l.IndexOf('=') + 1).Trim());

@@ -81,22 +81,17 @@ namespace SyviRen
                 SyviRen.Reports.SaleInvoiceA4 A4PRO = new SyviRen.Reports.SaleInvoiceA4();
                 CrSaleA4 A4 = new CrSaleA4();
                 dsSale dssl = new dsSale();
-                DataTable dtSale = new DataTable("perticular");
-                dtSale.Columns.Add("srno", typeof(int));
-                dtSale.Columns.Add("item_description", typeof(string));
-                dtSale.Columns.Add("qty", typeof(double));
-                dtSale.Columns.Add("item_value", typeof(decimal));
-                dtSale.Columns.Add("total", typeof(decimal));
-
-                dsSale.perticularRow dsSaleRow = dssl.perticular.NewperticularRow();
-                dsSaleRow.srno = 1;
-                dsSaleRow.item_description = "Test Item";
-                dsSaleRow.qty = 2;
-                dsSaleRow.item_value = 100;
-                dsSaleRow.total = 200;
-                dssl.perticular.Rows.Add(dsSaleRow);
-
-                dssl.Tables.Add(dtSale);
+                // One report line per bill line handed in by the sale screen.
+                foreach (DataRow item in PerticularDT.Rows)
+                {
+                    dsSale.perticularRow dsSaleRow = dssl.perticular.NewperticularRow();
+                    dsSaleRow.srno = Convert.ToInt32(item["srno"]);
+                    dsSaleRow.item_description = item["item_description"].ToString();
+                    dsSaleRow.qty = Convert.ToDouble(item["qty"]);
+                    dsSaleRow.item_value = Convert.ToDecimal(item["item_value"]);
+                    dsSaleRow.total = Convert.ToDecimal(item["total"]);
+                    dssl.perticular.Rows.Add(dsSaleRow);
+                }
                 A4.SetDataSource(dssl);
                 crystalReportViewer1.ReportSource = A4PRO;
                 this.crystalReportViewer1.Refresh();
@@ -177,7 +172,7 @@ namespace SyviRen
             // exist.
             DataRow ROW = cf.GetSingleRowCmp("select * from tb_companyInfo where srno = " + CommanFunctions.cmpID+"");
             GetCompanyDetails(ROW);
-            LoadReport();
+            ShowInvoice(_pageType, _trType, RefNo);
         }
 
         

@@ -501,7 +501,7 @@ namespace SyviRen
                     txtopening.Text = dt.Rows[0]["Opening_Balance"].ToString();
                     // Index 1 is the "Cr" item and 0 the "Dr" item, so any other stored text
                     // selects Dr.
-                    if (dt.Rows[0]["CRDR"].ToString() == "CR")
+                    if (dt.Rows[0]["CRDR"].ToString() == "Cr")
                         cbDrCr.SelectedIndex = 1;
                     else
                         cbDrCr.SelectedIndex = 0;
@@ -582,6 +582,7 @@ namespace SyviRen
                                 {
                                     q = "INSERT INTO tb_Ledger (ManualNo,SrNo,EntryType,EntryDate,RefNo,AC_ID,DR,CR,Narration,IsClere) values('" + entryNo + "','1','Opening Balance'," + edate + ",'" + entryNo + "','" + lbAcc.Text + "','" + SqlText(op) + "','0','Opening Balance','Yes')";
                                 }
+                                qrys.Add(q);
                             }
                         }
                         if (cs.InsertMultipleQuery(qrys))
@@ -615,6 +616,7 @@ namespace SyviRen
                         string q = "UPDATE tb_AcMaster SET Account_Name = '" + SqlText(txtname.Text) + "',Area = '" + SqlText(cbArea.Text) + "',CRDR = '" + SqlText(cbDrCr.Text) + "', Opening_Balance = '" + SqlText(op) + "',Detailed_Address = '" + SqlText(txtaddress.Text) + "',Phone = '" + SqlText(txtphone.Text) + "',Mobile = '" + SqlText(txtmobile.Text) + "',ST_Reg_No = '" + SqlText(txtgst.Text) + "',Supplier_type = '" + SqlText(cbSupplierType.Text) + "',Place_of_supply = '" + cbPlaceSupply.SelectedIndex + "',Remark = '" + SqlText(txtremark.Text) + "',Contact_Person ='" + SqlText(txtcontactPerson.Text) + "' WHERE Ac_ID = " + lbAcc.Text + "";
                         qrys.Add(q);
                         q = "DELETE from tb_Ledger where AC_ID = " + lbAcc.Text + " and EntryType = 'Opening Balance'";
+                        qrys.Add(q);
                         if (txtopening.Text != String.Empty)
                         {
                             if (Convert.ToDouble(txtopening.Text) > 0)
@@ -629,6 +631,7 @@ namespace SyviRen
                                 {
                                     q = "INSERT INTO tb_Ledger (ManualNo,SrNo,EntryType,EntryDate,RefNo,AC_ID,DR,CR,Narration,IsClere) values('" + entryNo + "','1','Opening Balance'," + edate + ",'" + entryNo + "','" + lbAcc.Text + "','" + SqlText(op) + "','0','Opening Balance','Yes')";
                                 }
+                                qrys.Add(q);
                             }
                         }
                         if (cs.InsertMultipleQuery(qrys))

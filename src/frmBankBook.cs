@@ -93,9 +93,9 @@ namespace SyviRen
             }
             string s1 = "0";
             string s2 = "0";
-            // Sums ledger entries dated before the day preceding the From date. The #...# literals
+            // Sums ledger entries dated before the From date. The #...# literals
             // are read month-first, hence the MM/dd/yyyy format.
-            string str4 = "SELECT SUM(DR)as DR,SUM(CR) as CR from tb_Ledger WHERE AC_ID = " + this.cmbPaymentMode.SelectedValue.ToString() + " AND EntryDate < #" + this.dateTimePicker1.Value.AddDays(-1.0).ToString("MM/dd/yyyy") + "#";
+            string str4 = "SELECT SUM(DR)as DR,SUM(CR) as CR from tb_Ledger WHERE AC_ID = " + this.cmbPaymentMode.SelectedValue.ToString() + " AND EntryDate < #" + this.dateTimePicker1.Value.ToString("MM/dd/yyyy") + "#";
             DataRow singleRow1 = this.CF.GetSingleRow(str4);
             if (singleRow1 != null)
             {

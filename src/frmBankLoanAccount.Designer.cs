@@ -4,7 +4,9 @@ namespace SyviRen
     {
         private void InitializeComponent()
         {
+            this.lblTitle.Text = "Bank Loan Master";
             this.Name = "frmBankLoanAccount";
+            this.Text = "Bank Loan Master";
         }
     }
 }

@@ -80,7 +80,7 @@ namespace SyviRen
                 // Status must already be filled in here, so colorExpireCoupons has to run first.
                 // Only the exact texts Expired, Active and Used are counted, and any other status
                 // falls into none of the three.
-                if (dgr.Cells["Status"].Value != null || dgr.Cells["Status"].Value.ToString() != string.Empty)
+                if (dgr.Cells["Status"].Value != null && dgr.Cells["Status"].Value.ToString() != string.Empty)
                 {
                     if (dgr.Cells["Status"].Value.ToString() == "Expired")
                     {

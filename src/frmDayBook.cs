@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
@@ -94,7 +95,7 @@ namespace SyviRen
 
             // Rows are numbered from the table's running count, so numbering continues across the
             // sections: with three sales, the first purchase gets SrNo 4. Sections appear in loop
-            // order (sales, purchases, petty cash, journal, credit notes, debit notes, sale
+            // order (sales, purchases, petty cash, journal, vouchers, credit notes, debit notes, sale
             // returns, purchase returns), not in time order.
             for (int i = 0; i < Dt.Rows.Count; i++)
             {
@@ -147,6 +148,8 @@ namespace SyviRen
                 string Cr = DtJournal.Rows[i]["Cr"].ToString();
                 DtAllTrasactions.Rows.Add(DtAllTrasactions.Rows.Count + 1, trDate, trType, refId, "", Dr, Cr, acId);
             }
+
+            AddLedgerVouchers("Payment", "Receipt", "Bank Entry", "Expense Voucher");
 
             for (int i = 0; i < DtCN.Rows.Count; i++)
             {
@@ -213,6 +216,24 @@ namespace SyviRen
             dataGridView1.DataSource = DtAllTrasactions;
 
 
+        }
+
+        /// <summary>
+        /// Appends the tb_Ledger rows of the given voucher types dated on the picked date, each
+        /// with its ManualNo in the EntryNo column, as the petty cash rows are added.
+        /// </summary>
+        private void AddLedgerVouchers(params string[] types)
+        {
+            Dictionary<string, object> values = new Dictionary<string, object> { { "@date", dateTimePicker2.Value.ToString("yyyy-MM-dd") } };
+            for (int i = 0; i < types.Length; i++)
+            {
+                values.Add("@t" + i, types[i]);
+            }
+            string cmdtext = "SELECT EntryDate,EntryType,ManualNo,Narration,Dr,Cr,AC_ID from tb_Ledger where EntryDate = ? AND EntryType IN (" + string.Join(",", types.Select(t => "?")) + ") ORDER BY EntryType, ManualNo, SrNo";
+            foreach (DataRow row in cf.ExecuteParameterizedQuery(cmdtext, values).Rows)
+            {
+                DtAllTrasactions.Rows.Add(DtAllTrasactions.Rows.Count + 1, row["EntryDate"].ToString(), row["EntryType"].ToString(), row["ManualNo"].ToString(), row["Narration"].ToString(), row["Dr"].ToString(), row["Cr"].ToString(), row["AC_ID"].ToString());
+            }
         }
 
         /// <summary>
@@ -287,8 +308,13 @@ namespace SyviRen
                         cmdtext = "SELECT trDate,trType,Ref_id,Ac_id,Gross_Amount as Dr,Paid as CR,Tr_id from tb_transactions " +
                         " WHERE trDate = #" + dateTimePicker2.Value.ToString("MM/dd/yyyy") + "# AND trType = '" + cmbPaymentMode.Text + "'";
                     }
+                    else if (cmbPaymentMode.Text == "Payment" || cmbPaymentMode.Text == "Receipt")
+                    {
+                        AddLedgerVouchers(cmbPaymentMode.Text);
+                    }
 
-                    DataTable Dt4 = cf.fillcombobox(cmdtext);
+                    // Payment and Receipt rows are already added, and leave cmdtext empty.
+                    DataTable Dt4 = cmdtext == "" ? new DataTable() : cf.fillcombobox(cmdtext);
 
                     // Petty cash comes from tb_Ledger with different column names and no Tr_id, so
                     // it needs its own copy loop.
@@ -391,8 +417,13 @@ namespace SyviRen
                         cmdtext = "SELECT trDate,trType,Ref_id,Ac_id,Gross_Amount as Dr,Paid as CR,Tr_id from tb_transactions " +
                         " WHERE trDate = #" + dateTimePicker2.Value.ToString("MM/dd/yyyy") + "# AND trType = '" + cmbPaymentMode.Text + "'";
                     }
+                    else if (cmbPaymentMode.Text == "Payment" || cmbPaymentMode.Text == "Receipt")
+                    {
+                        AddLedgerVouchers(cmbPaymentMode.Text);
+                    }
 
-                    DataTable Dt4 = cf.fillcombobox(cmdtext);
+                    // Payment and Receipt rows are already added, and leave cmdtext empty.
+                    DataTable Dt4 = cmdtext == "" ? new DataTable() : cf.fillcombobox(cmdtext);
 
                     if (cmbPaymentMode.Text == "Petty Cash")
                     {

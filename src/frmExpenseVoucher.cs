@@ -292,6 +292,7 @@ namespace SyviRen
             cf.SetFocusColor(cpnl8);
             cf.SetFocusColor(cpnl9);
             cf.SetFocusColor(cpnl10);
+            Get_settings();
             getSetCmbPaymemntMode();
             getBankList();
             Create_Ledger_DB();
@@ -350,7 +351,7 @@ namespace SyviRen
 
             if (checkBox1.Checked)
             {
-                insertQuery = "INSERT INTO tb_transactions(Tr_id,Ref_id,Ac_id,Acc_Name,Taxable_Amount,cgst,sgst,igst,Gross_Amount,trType,trMode,trDate,[Note]) values('" + txttrId.Text + "','" + EscapeSql(txtrefid.Text) + "','" + txtAccId.Text + "','" + EscapeSql(txtAccName.Text) + "','" + EscapeSql(txtAmount.Text) + "','" + lblcgst.Text + "','" + lblsgst.Text + "','" + lbligst.Text + "','" + lbltotal.Text + "','" + voucherType + "','" + EscapeSql(cmbPaymentMode.Text) + "'," + dates + ",'" + EscapeSql(txtNaration.Text) + "')";
+                insertQuery = "INSERT INTO tb_transactions(Tr_id,Ref_id,Ac_id,Acc_Name,Taxable_Amount,cgst,sgst,igst,Gross_Amount,trType,trMode,trDate,[Note]) values('" + txttrId.Text + "','" + EscapeSql(txtrefid.Text) + "','" + txtAccId.Text + "','" + EscapeSql(txtAccName.Text) + "','" + EscapeSql(txtAmount.Text) + "','" + CommanFunctions.FromIndianCurrencyFormat(lblcgst.Text) + "','" + CommanFunctions.FromIndianCurrencyFormat(lblsgst.Text) + "','" + CommanFunctions.FromIndianCurrencyFormat(lbligst.Text) + "','" + CommanFunctions.FromIndianCurrencyFormat(lbltotal.Text) + "','" + voucherType + "','" + EscapeSql(cmbPaymentMode.Text) + "'," + dates + ",'" + EscapeSql(txtNaration.Text) + "')";
                 queryList.Add(insertQuery);
             }
             else if (!checkBox1.Checked)
@@ -393,7 +394,7 @@ namespace SyviRen
                         }
                         else
                         {
-                            insertQuery = "INSERT INTO tb_Ledger (ManualNo,SrNo,EntryType,EntryDate,RefNo,AC_ID,DR,CR,Narration,IsClere) values('" + txtvoucherNo.Text + "','1','" + voucherType + "'," + dates + ",'" + EscapeSql(txtrefid.Text) + "','" + cmbBank.SelectedValue.ToString() + "','" + CommanFunctions.FromIndianCurrencyFormat(lbltotal.Text).ToString() + "','0','from Account: " + lbltotal.Text + " " + EscapeSql(txtNaration.Text) + "','Yes')";
+                            insertQuery = "INSERT INTO tb_Ledger (ManualNo,SrNo,EntryType,EntryDate,RefNo,AC_ID,DR,CR,Narration,IsClere) values('" + txtvoucherNo.Text + "','1','" + voucherType + "'," + dates + ",'" + EscapeSql(txtrefid.Text) + "','" + cmbBank.SelectedValue.ToString() + "','0','" + CommanFunctions.FromIndianCurrencyFormat(lbltotal.Text).ToString() + "','from Account: " + lbltotal.Text + " " + EscapeSql(txtNaration.Text) + "','Yes')";
                             queryList.Add(insertQuery);
                         }
 
@@ -410,7 +411,7 @@ namespace SyviRen
                         }
                         else
                         {
-                            insertQuery = "INSERT INTO tb_Ledger (ManualNo,SrNo,EntryType,EntryDate,RefNo,AC_ID,DR,CR,Narration,IsClere) values('" + txtvoucherNo.Text + "','1','" + voucherType + "'," + dates + ",'" + EscapeSql(txtrefid.Text) + "','3','" + CommanFunctions.FromIndianCurrencyFormat(lbltotal.Text).ToString() + "','0','By Cash: " + lbltotal.Text + " " + EscapeSql(txtNaration.Text) + "','Yes')";
+                            insertQuery = "INSERT INTO tb_Ledger (ManualNo,SrNo,EntryType,EntryDate,RefNo,AC_ID,DR,CR,Narration,IsClere) values('" + txtvoucherNo.Text + "','1','" + voucherType + "'," + dates + ",'" + EscapeSql(txtrefid.Text) + "','3','0','" + CommanFunctions.FromIndianCurrencyFormat(lbltotal.Text).ToString() + "','By Cash: " + lbltotal.Text + " " + EscapeSql(txtNaration.Text) + "','Yes')";
                             queryList.Add(insertQuery);
                         }
                     }
@@ -1409,6 +1410,35 @@ namespace SyviRen
             }
         }
 
+        private void btnPrint_Click(object sender, EventArgs e)
+        {
+            printRecieptSize();
+        }
+
+        /// <summary>Deletes the open voucher: its tb_Ledger rows and its tb_transactions row.</summary>
+        private void btnDelete_Click(object sender, EventArgs e)
+        {
+            frmConfirmMsg frm = new frmConfirmMsg("Delete " + voucherType + " No. " + txtvoucherNo.Text + " ?");
+            frm.ShowDialog();
+            if (frm.temp)
+            {
+                List<object[]> statements = new List<object[]>
+                {
+                    new object[] { "DELETE FROM tb_Ledger WHERE ManualNo = ? AND EntryType = ?", txtvoucherNo.Text, voucherType },
+                    new object[] { "DELETE FROM tb_transactions WHERE Ref_id = ? AND trType = ?", txtrefid.Text, voucherType }
+                };
+                if (LedgerEntry.Run(statements))
+                {
+                    cf.UpdateLog("Deleted " + lblVoucherType.Text + " Entry ", lblVoucherType.Text + " Entry", txtvoucherNo.Text + "--" + txtrefid.Text);
+                    getNextSerial();
+                    txtAccId.Text = txtAccName.Text = txtAmount.Text = txtNaration.Text = string.Empty;
+                    lblcgst.Text = lblsgst.Text = lbligst.Text = lbltotal.Text = "0";
+                    checkBox1.Checked = chkIgst.Checked = false;
+                    btnDelete.Visible = btnPrint.Visible = false;
+                }
+            }
+        }
+
         private void groupBox1_Enter(object sender, EventArgs e)
         {
 
@@ -1754,6 +1784,7 @@ namespace SyviRen
             this.button2.TabIndex = 32;
             this.button2.Text = "Search";
             this.button2.UseVisualStyleBackColor = true;
+            this.button2.Click += new System.EventHandler(this.button7_Click);
             // 
             // cpnl5
             // 
@@ -1882,6 +1913,7 @@ namespace SyviRen
             this.btnPrint.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
             this.btnPrint.UseVisualStyleBackColor = false;
             this.btnPrint.Visible = false;
+            this.btnPrint.Click += new System.EventHandler(this.btnPrint_Click);
             // 
             // btnDelete
             // 
@@ -1899,6 +1931,7 @@ namespace SyviRen
             this.btnDelete.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
             this.btnDelete.UseVisualStyleBackColor = false;
             this.btnDelete.Visible = false;
+            this.btnDelete.Click += new System.EventHandler(this.btnDelete_Click);
             // 
             // button7
             // 

@@ -356,7 +356,17 @@ namespace SyviRen
 
         private void searchGrid_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
-
+            // The last column's button removes the line from the grid and from perticularDt.
+            if (e.RowIndex >= 0 && searchGrid.Columns[e.ColumnIndex].Name == "Column14")
+            {
+                string srNo = searchGrid.Rows[e.RowIndex].Cells["col1"].Value.ToString();
+                foreach (DataRow dr in perticularDt.Select("srNo = '" + srNo + "'"))
+                {
+                    perticularDt.Rows.Remove(dr);
+                }
+                searchGrid.Rows.RemoveAt(e.RowIndex);
+                CalculateAndDisplaySum();
+            }
         }
 
         private void comboBox1_TextChanged(object sender, EventArgs e)

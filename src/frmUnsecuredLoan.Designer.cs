@@ -4,7 +4,9 @@ namespace SyviRen
     {
         private void InitializeComponent()
         {
+            this.lblTitle.Text = "Un-Secured Loan Master";
             this.Name = "frmUnsecuredLoan";
+            this.Text = "Un-Secured Loan Master";
         }
     }
 }

@@ -1,8 +1,9 @@
 namespace SyviRen
 {
+    /// <summary>The account master (frmGenralAccount) kept to unsecured loans.</summary>
     public partial class frmUnsecuredLoan : frmGenralAccount
     {
-        public frmUnsecuredLoan()
+        public frmUnsecuredLoan() : base("Unsecured Loans")
         {
             InitializeComponent();
         }

@@ -260,10 +260,10 @@ namespace SyviRen
         {
             try
             {
-                lbltaxable.Text = "₹ " + CalculateColumnSum(5).ToString();
-                lblgst.Text = "₹ " + CalculateColumnSum(7).ToString();
-                lblgross.Text = "₹ " + CalculateColumnSum(8).ToString();
-                lblcharges.Text = "₹ " + CalculateColumnSum(6).ToString();
+                lbltaxable.Text = "₹ " + CalculateColumnSum(6).ToString();
+                lblgst.Text = "₹ " + CalculateColumnSum(8).ToString();
+                lblgross.Text = "₹ " + CalculateColumnSum(5).ToString();
+                lblcharges.Text = "₹ " + CalculateColumnSum(7).ToString();
             }
             catch { }
         }
