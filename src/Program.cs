@@ -21,7 +21,7 @@ namespace SyviRen
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
             // Relative paths (DBPath, the invoice templates) are read from the exe's folder.
-            Directory.SetCurrentDirectory(Application.StartupPath);
+            Directory.SetCurrentDirectory(AppDomain.CurrentDomain.BaseDirectory);
             Start();
             Application.Run(new frmMain());
         }
@@ -30,7 +30,7 @@ namespace SyviRen
         {
             // The code reads and writes dates and amounts as an Indian Windows does (day first).
             CultureInfo.DefaultThreadCurrentCulture = Thread.CurrentThread.CurrentCulture = new CultureInfo("en-IN");
-            Dictionary<string, string> ini = File.ReadAllLines(Path.Combine(Application.StartupPath, "app.ini"))
+            Dictionary<string, string> ini = File.ReadAllLines(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "app.ini"))
                 .Where(l => l.Contains("="))
                 .ToDictionary(l => l.Substring(0, l.IndexOf('=')).Trim(), l => l.Substring(l.IndexOf('=') + 1).Trim());
             string dbFolder = Path.GetFullPath(ini["DBPath"]);
@@ -42,7 +42,7 @@ namespace SyviRen
             CommanFunctions.DbFolderPath = dbFolder;
 
             Directory.CreateDirectory(dbFolder);
-            string schemaFolder = Path.Combine(Application.StartupPath, "Database");
+            string schemaFolder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Database");
             CreateDatabase(Path.Combine(dbFolder, "BlankDB.accdb"), Path.Combine(schemaFolder, "YearDB.sql"));
             string companyDb = Path.Combine(dbFolder, "Company.accdb");
             CreateDatabase(companyDb, Path.Combine(schemaFolder, "CompanyDB.sql"));

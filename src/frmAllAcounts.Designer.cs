@@ -2,39 +2,34 @@ namespace SyviRen
 {
     partial class frmAllAcounts
     {
-        private System.ComponentModel.IContainer components = null;
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
         #region Windows Form Designer generated code
 
         private void InitializeComponent()
         {
-            this.lblTitle = new System.Windows.Forms.Label();
             this.SuspendLayout();
             // 
             // lblTitle
             // 
-            this.lblTitle.AutoSize = true;
-            this.lblTitle.Font = new System.Drawing.Font("Bahnschrift", 15.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblTitle.Location = new System.Drawing.Point(20, 20);
-            this.lblTitle.Name = "lblTitle";
             this.lblTitle.Text = "Account Groups";
+            // 
+            // pnlFrom
+            // 
+            this.pnlFrom.Visible = false;
+            // 
+            // lblTo
+            // 
+            this.lblTo.Text = "As On";
+            // 
+            // pnlFilter
+            // 
+            this.pnlFilter.Visible = true;
+            // 
+            // lblFilter
+            // 
+            this.lblFilter.Text = "Group";
             // 
             // frmAllAcounts
             // 
-            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.BackColor = System.Drawing.Color.White;
-            this.ClientSize = new System.Drawing.Size(800, 450);
-            this.Controls.Add(this.lblTitle);
             this.Name = "frmAllAcounts";
             this.Text = "Account Groups";
             this.ResumeLayout(false);
@@ -42,7 +37,5 @@ namespace SyviRen
         }
 
         #endregion
-
-        private System.Windows.Forms.Label lblTitle;
     }
 }

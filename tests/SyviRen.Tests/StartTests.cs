@@ -71,6 +71,8 @@ namespace SyviRen.Tests
             TestApp.Fresh();
             TestApp.Exec("INSERT INTO tb_transactions (Tr_id, Tr_no, Ref_id, Ac_id, trType, trDate, Gross_Amount, Remaining, discount) VALUES (1, 1, '1', 1, 'Sale', Date(), 1500, 200, 50)");
             TestApp.Exec("INSERT INTO tb_Ledger (EntryNo, EntryType, EntryDate, AC_ID, DR, CR) VALUES (1, 'Sale', Date(), 3, 1300, 0)");
+            TestApp.Exec("INSERT INTO tb_stock_summary (sr_no, stock_id, sub_stock_id, pur_rate, trType) VALUES (1, 7, 1, 400, 'Purchase')");
+            TestApp.Exec("INSERT INTO tb_transactionGrid (srNo, trNo, trType, stock_id, sub_stock_id, qty, taxable) VALUES (1, 1, 'Sale', 7, 1, 2, 1200)");
             frmNavigation home = new frmNavigation();
             TestApp.Call(home, "LoadDashboardCards");
             var cards = TestApp.Field<FlowLayoutPanel>(home, "flpCards").Controls.Cast<CardControl>().ToList();
@@ -78,6 +80,7 @@ namespace SyviRen.Tests
             Assert.Contains("1,500.00", cards[0].Value);
             Assert.Contains("1,300.00", cards[1].Value);
             Assert.Contains("200.00", cards[4].Value);
+            Assert.Contains("350.00", cards[5].Value);
             Assert.Equal("1", cards[6].Value);
         }
     }

@@ -20,6 +20,12 @@ namespace SyviRen.Tests
             string folder = Path.Combine(Path.GetTempPath(), "syviren-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(folder);
             Directory.SetCurrentDirectory(folder);
+            // CommanFunctions.CreateFolderAndCopyFile reads app.ini beside the test host's exe.
+            string ini = Path.Combine(Application.StartupPath, "app.ini");
+            if (!File.Exists(ini))
+            {
+                File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "app.ini"), ini);
+            }
             Program.Start();
             return folder;
         }
