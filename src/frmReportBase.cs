@@ -14,7 +14,7 @@ namespace SyviRen
     /// </summary>
     public partial class frmReportBase : Form
     {
-        protected CommanFunctions cf = new CommanFunctions();
+        CommanFunctions cf = new CommanFunctions();
 
         /// <summary>Columns summed in lblTotal.</summary>
         protected string[] totalColumns = { };

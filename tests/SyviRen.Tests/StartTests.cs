@@ -74,7 +74,7 @@ namespace SyviRen.Tests
             TestApp.Exec("INSERT INTO tb_stock_summary (sr_no, stock_id, sub_stock_id, pur_rate, trType) VALUES (1, 7, 1, 400, 'Purchase')");
             TestApp.Exec("INSERT INTO tb_transactionGrid (srNo, trNo, trType, stock_id, sub_stock_id, qty, taxable) VALUES (1, 1, 'Sale', 7, 1, 2, 1200)");
             frmNavigation home = new frmNavigation();
-            TestApp.Call(home, "LoadDashboardCards");
+            home.Show();
             var cards = TestApp.Field<FlowLayoutPanel>(home, "flpCards").Controls.Cast<CardControl>().ToList();
             Assert.Equal(8, cards.Count);
             Assert.Contains("1,500.00", cards[0].Value);
@@ -82,6 +82,43 @@ namespace SyviRen.Tests
             Assert.Contains("200.00", cards[4].Value);
             Assert.Contains("350.00", cards[5].Value);
             Assert.Equal("1", cards[6].Value);
+
+            var chart = TestApp.Field<System.Windows.Forms.DataVisualization.Charting.Chart>(home, "chart1");
+            Assert.Equal(1500, chart.Series[0].Points.Single().Value);
+            TestApp.Call(home, "pnlProfit_Click");
+            Assert.Equal(400, chart.Series[0].Points.Single().Value);
+            home.Close();
+        }
+            [Fact]
+        public void EveryMenuItemAndSideButtonOpensItsScreen()
+        {
+            TestApp.Fresh();
+            frmMain main = new frmMain();
+            main.Show();
+            var failures = new System.Collections.Generic.List<string>();
+            int clicked = 0;
+            foreach (var field in typeof(frmMain).GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic))
+            {
+                object value = field.GetValue(main);
+                Action click = value is ToolStripMenuItem item && item.DropDownItems.Count == 0 ? item.PerformClick
+                    : value is Button button ? button.PerformClick : (Action)null;
+                if (click == null)
+                {
+                    continue;
+                }
+                clicked++;
+                try
+                {
+                    TestApp.Dialogs(click, f => f.Close());
+                }
+                catch (Exception ex)
+                {
+                    failures.Add(field.Name + ": " + ex.Message);
+                }
+            }
+            Assert.True(clicked > 80);
+            Assert.Empty(failures);
+            TestApp.Dialogs(() => main.Close(), f => f.Close());
         }
     }
 }
