@@ -793,7 +793,8 @@ namespace SyviRen
         {
             try
             {
-                string apiUrl = "http://messaging.example/api/send";
+                // The server's address is kept with the messaging server setting (tb_templates row 1).
+                string apiUrl = GetSingleValue("SELECT api from tb_templates where srno = 1");
                 if (phoneNumber.Length == 10)
                 {
                     phoneNumber = "91" + phoneNumber;

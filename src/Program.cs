@@ -30,6 +30,7 @@ namespace SyviRen
         {
             // The code reads and writes dates and amounts as an Indian Windows does (day first).
             CultureInfo.DefaultThreadCurrentCulture = Thread.CurrentThread.CurrentCulture = new CultureInfo("en-IN");
+            MonoGridFix.Apply();
             Dictionary<string, string> ini = File.ReadAllLines(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "app.ini"))
                 .Where(l => l.Contains("="))
                 .ToDictionary(l => l.Substring(0, l.IndexOf('=')).Trim(), l => l.Substring(l.IndexOf('=') + 1).Trim());

@@ -18,6 +18,9 @@ namespace SyviRen
         private void InitializeComponent()
         {
             this.lblTitle = new System.Windows.Forms.Label();
+            this.tblFields = new System.Windows.Forms.TableLayoutPanel();
+            this.lblEnableMessage = new System.Windows.Forms.Label();
+            this.btnSave = new System.Windows.Forms.Button();
             this.SuspendLayout();
             // 
             // lblTitle
@@ -28,15 +31,41 @@ namespace SyviRen
             this.lblTitle.Name = "lblTitle";
             this.lblTitle.Text = "Company Info";
             // 
+            // tblFields
+            // 
+            this.tblFields.AutoSize = true;
+            this.tblFields.ColumnCount = 2;
+            this.tblFields.Location = new System.Drawing.Point(20, 60);
+            this.tblFields.Name = "tblFields";
+            // 
+            // lblEnableMessage
+            // 
+            this.lblEnableMessage.AutoSize = true;
+            this.lblEnableMessage.Location = new System.Drawing.Point(560, 60);
+            this.lblEnableMessage.Name = "lblEnableMessage";
+            // 
+            // btnSave
+            // 
+            this.btnSave.Location = new System.Drawing.Point(560, 90);
+            this.btnSave.Name = "btnSave";
+            this.btnSave.Size = new System.Drawing.Size(100, 30);
+            this.btnSave.Text = "Save";
+            this.btnSave.Click += new System.EventHandler(this.btnSave_Click);
+            // 
             // frmComapnyInfo
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoScroll = true;
             this.BackColor = System.Drawing.Color.White;
             this.ClientSize = new System.Drawing.Size(800, 450);
             this.Controls.Add(this.lblTitle);
+            this.Controls.Add(this.tblFields);
+            this.Controls.Add(this.lblEnableMessage);
+            this.Controls.Add(this.btnSave);
             this.Name = "frmComapnyInfo";
             this.Text = "Company Info";
+            this.Load += new System.EventHandler(this.frmComapnyInfo_Load);
             this.ResumeLayout(false);
             this.PerformLayout();
         }
@@ -44,5 +73,8 @@ namespace SyviRen
         #endregion
 
         private System.Windows.Forms.Label lblTitle;
+        private System.Windows.Forms.TableLayoutPanel tblFields;
+        private System.Windows.Forms.Label lblEnableMessage;
+        private System.Windows.Forms.Button btnSave;
     }
 }
