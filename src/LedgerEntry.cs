@@ -68,7 +68,7 @@ namespace SyviRen
                     continue;
                 }
                 list.Add(new object[] { "INSERT INTO tb_Ledger (ManualNo,SrNo,EntryType,EntryDate,RefNo,AC_ID,DR,CR,Narration,IsClere) values(?,?,?,?,?,?,?,?,?,?)",
-                    manualNo, (srNo++).ToString(), entryType, date.ToString("yyyy-MM-dd"), refNo, line[0].ToString(), line[1], line[2], line[3], "Yes" });
+                    manualNo, (srNo++).ToString(), entryType, date.Date, refNo, line[0].ToString(), line[1], line[2], line[3], "Yes" });
             }
             return list;
         }

@@ -1390,8 +1390,8 @@ namespace SyviRen
                 Array.Reverse(charArray);
                 string reversedString = new string(charArray);
 
-                string saleRate = cf.GetSingleValue("SELECT sell_price where stock_id = " + botStockID + " and sub_stock_id = " + botSubstockID + " and  trType IN ('Opening Stock','Purchase','Purchase Delivery Challan')");
-                string mrp = cf.GetSingleValue("SELECT mrp where stock_id = " + botStockID + " and sub_stock_id = " + botSubstockID + " and  trType IN ('Opening Stock','Purchase','Purchase Delivery Challan')");
+                string saleRate = cf.GetSingleValue("SELECT sell_price from tb_stock_summary where stock_id = " + botStockID + " and sub_stock_id = " + botSubstockID + " and  trType IN ('Opening Stock','Purchase','Purchase Delivery Challan')");
+                string mrp = cf.GetSingleValue("SELECT mrp from tb_stock_summary where stock_id = " + botStockID + " and sub_stock_id = " + botSubstockID + " and  trType IN ('Opening Stock','Purchase','Purchase Delivery Challan')");
                 string companyName = drCmp["comapanyName"].ToString();
 
                 string idcode = name;
@@ -1549,8 +1549,8 @@ namespace SyviRen
                 Array.Reverse(charArray);
                 string reversedString = new string(charArray);
 
-                string saleRate = cf.GetSingleValue("SELECT sell_price where stock_id = " + botStockID + " and sub_stock_id = " + botSubstockID + " and  trType IN ('Opening Stock','Purchase','Purchase Delivery Challan')");
-                string mrp = cf.GetSingleValue("SELECT mrp where stock_id = " + botStockID + " and sub_stock_id = " + botSubstockID + " and  trType IN ('Opening Stock','Purchase','Purchase Delivery Challan')");
+                string saleRate = cf.GetSingleValue("SELECT sell_price from tb_stock_summary where stock_id = " + botStockID + " and sub_stock_id = " + botSubstockID + " and  trType IN ('Opening Stock','Purchase','Purchase Delivery Challan')");
+                string mrp = cf.GetSingleValue("SELECT mrp from tb_stock_summary where stock_id = " + botStockID + " and sub_stock_id = " + botSubstockID + " and  trType IN ('Opening Stock','Purchase','Purchase Delivery Challan')");
                 string companyName = drCmp["comapanyName"].ToString();
 
                 string idcode = name;

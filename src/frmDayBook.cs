@@ -224,7 +224,7 @@ namespace SyviRen
         /// </summary>
         private void AddLedgerVouchers(params string[] types)
         {
-            Dictionary<string, object> values = new Dictionary<string, object> { { "@date", dateTimePicker2.Value.ToString("yyyy-MM-dd") } };
+            Dictionary<string, object> values = new Dictionary<string, object> { { "@date", dateTimePicker2.Value.Date } };
             for (int i = 0; i < types.Length; i++)
             {
                 values.Add("@t" + i, types[i]);

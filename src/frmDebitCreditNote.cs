@@ -117,7 +117,7 @@ namespace SyviRen
             List<object[]> statements = LedgerEntry.Statements(voucherType, txtvoucherNo.Text, dateTimePicker2.Value, txtvoucherNo.Text, lines);
             statements.Add(new object[] { "DELETE FROM tb_transactions WHERE trType = ? AND Ref_id = ?", voucherType, txtvoucherNo.Text });
             statements.Add(new object[] { "INSERT INTO tb_transactions (Tr_no,Tr_id,Ref_id,Ac_id,Acc_Name,Taxable_Amount,cgst,sgst,igst,totalGst,Gross_Amount,paid,trType,trDate,[Note]) values(?,?,?,?,?,?,?,?,?,?,?,?,?,?,?)",
-                txtvoucherNo.Text, trId, txtvoucherNo.Text, txtAccId.Text, txtAccName.Text, taxable, half, half, 0, gst, total, 0, voucherType, dateTimePicker2.Value.ToString("yyyy-MM-dd"), txtNaration.Text });
+                txtvoucherNo.Text, trId, txtvoucherNo.Text, txtAccId.Text, txtAccName.Text, taxable, half, half, 0, gst, total, 0, voucherType, dateTimePicker2.Value.Date, txtNaration.Text });
             if (LedgerEntry.Run(statements))
             {
                 cf.UpdateLog("Added / Updated " + voucherType + " Entry ", voucherType + " Entry", txtvoucherNo.Text);

@@ -573,8 +573,8 @@ namespace SyviRen
                     txtphone.Text = dt.Rows[0]["Phone"].ToString();
                     txtmobile.Text = dt.Rows[0]["Mobile"].ToString();
                     txtBankAccNo.Text = dt.Rows[0]["Bank_Account_No"].ToString();
-                    dpBirth.Text = dt.Rows[0]["Date_of_Birth"].ToString();
-                    dpJoin.Text = dt.Rows[0]["Date_of_Join"].ToString();
+                    dpBirth.Value = Convert.ToDateTime(dt.Rows[0]["Date_of_Birth"]);
+                    dpJoin.Value = Convert.ToDateTime(dt.Rows[0]["Date_of_Join"]);
                     txtBasicPay.Text = dt.Rows[0]["Monthly_Basic_Payment"].ToString();
                     txtQualifiaction.Text = dt.Rows[0]["Qualification"].ToString();
                     txtDeisgnation.Text = dt.Rows[0]["Designation"].ToString();

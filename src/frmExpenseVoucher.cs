@@ -154,7 +154,7 @@ namespace SyviRen
             if (dr != null)
             {
                 txtvoucherNo.Text = dr["ManualNo"].ToString();
-                dateTimePicker2.Text = dr["EntryDate"].ToString();
+                dateTimePicker2.Value = Convert.ToDateTime(dr["EntryDate"]);
                 txtrefid.Text = dr["RefNo"].ToString();
                 txtAccId.Text = dr["AC_ID"].ToString();
                 txtAccName.Text = cf.GetSingleValue("SELECT Account_Name from tb_AcMaster WHERE Ac_ID = " + dr["Ac_ID"].ToString() + " ");

@@ -38,14 +38,14 @@ namespace SyviRen
             if (cmbAccount.SelectedValue != null)
             {
                 object acId = cmbAccount.SelectedValue;
-                string from = dateTimePicker1.Value.ToString("yyyy-MM-dd");
+                DateTime from = dateTimePicker1.Value.Date;
                 DataRow account = LedgerEntry.Query("SELECT Opening_Balance, CRDR FROM tb_AcMaster WHERE Ac_ID = ?", acId).Rows[0];
                 decimal opening = LedgerEntry.Amount(account["Opening_Balance"].ToString()) * (account["CRDR"].ToString().ToLower() == "cr" ? -1 : 1);
                 DataRow before = LedgerEntry.Query("SELECT SUM(DR), SUM(CR) FROM tb_Ledger WHERE AC_ID = ? AND EntryType <> 'Opening Balance' AND EntryDate < ?", acId, from).Rows[0];
                 opening += LedgerEntry.Amount(before[0].ToString()) - LedgerEntry.Amount(before[1].ToString());
                 dtMain.Rows.Add(dateTimePicker1.Value.ToString("dd/MM/yyyy"), "", "", "Opening Balance", opening > 0 ? opening : 0, opening < 0 ? -opening : 0);
 
-                DataTable rows = LedgerEntry.Query("SELECT EntryDate, EntryType, ManualNo, Narration, DR, CR FROM tb_Ledger WHERE AC_ID = ? AND EntryType <> 'Opening Balance' AND EntryDate BETWEEN ? AND ? ORDER BY EntryDate, EntryNo", acId, from, dateTimePicker2.Value.ToString("yyyy-MM-dd"));
+                DataTable rows = LedgerEntry.Query("SELECT EntryDate, EntryType, ManualNo, Narration, DR, CR FROM tb_Ledger WHERE AC_ID = ? AND EntryType <> 'Opening Balance' AND EntryDate BETWEEN ? AND ? ORDER BY EntryDate, EntryNo", acId, from, dateTimePicker2.Value.Date);
                 decimal closing = opening;
                 foreach (DataRow dr in rows.Rows)
                 {

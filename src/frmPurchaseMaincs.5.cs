@@ -94,7 +94,7 @@ namespace SyviRen
                             myCommand.Parameters.AddWithValue("@p", gstData.ToString());//gst_per
                             myCommand.Parameters.AddWithValue("@q", Double.Parse(perticularDt.Rows[i]["totalGst"].ToString()).ToString());//gst_amt
                             myCommand.Parameters.AddWithValue("@r", gstTy);//gst_type
-                            myCommand.Parameters.AddWithValue("@s", transaction_No);//trNO
+                            myCommand.Parameters.AddWithValue("@s", txtTrNo.Text);//trNO
                             myCommand.Parameters.AddWithValue("@t", "Purchase DC");//trType
                             // Dates are stored as yyyy-MM-dd text, the same format used in all
                             // three tables.

@@ -206,7 +206,7 @@ namespace SyviRen
 
                 if (transactionType == "Purchase DC")
                 {
-                    frmViewTr rf = new frmViewTr(1);
+                    frmViewTr rf = new frmViewTr(6);
                     rf.ShowDialog();
                     if (rf.DialogResult == DialogResult.OK)
                     {

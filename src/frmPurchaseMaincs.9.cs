@@ -101,7 +101,7 @@ namespace SyviRen
                     }
                     if (transactionType == "Purchase DC")
                     {
-                        frmViewTr frmViewTr = new frmViewTr(1);
+                        frmViewTr frmViewTr = new frmViewTr(6);
                         frmViewTr.ShowDialog();
                         if (frmViewTr.DialogResult == DialogResult.OK)
                         {

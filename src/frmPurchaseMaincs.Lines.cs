@@ -169,12 +169,14 @@ namespace SyviRen
             lblTotalAmt.Text = total;
         }
 
-        /// <summary>Clears the line-entry fields.</summary>
+        /// <summary>Clears the line-entry fields, with the price calculations held off meanwhile.</summary>
         private void ResetAll()
         {
+            ifResetMOde = true;
             cbDescription.Text = txtqty.Text = txtPrate.Text = txtMargin.Text = txtMarginAMt.Text = txtMRP.Text = string.Empty;
             txtDisOnMrp.Text = txtSellRate.Text = txtratePerpc.Text = txtDisc1.Text = txtDisc1amt.Text = txtGst.Text = deletedBox.Text = string.Empty;
             lblitemGst.Text = lblitemTaxable.Text = lblitemPayble.Text = "0";
+            ifResetMOde = false;
         }
 
         private void insertItemName(string itemName)
@@ -203,6 +205,11 @@ namespace SyviRen
         {
             try
             {
+                // Only typing searches: a name filled in by code (a reopened bill) opens no list.
+                if (!textBox1.Focused)
+                {
+                    return;
+                }
                 gridSupplier.Rows.Clear();
                 if (textBox1.Text == string.Empty)
                 {
@@ -234,11 +241,19 @@ namespace SyviRen
                 cbDescription.Focus();
                 return;
             }
-            decimal disPer = txtDisc1.Text == string.Empty ? 0 : decimal.Parse(txtDisc1.Text);
-            decimal gstPer = txtGst.Text == string.Empty ? 0 : decimal.Parse(txtGst.Text);
-            decimal mrp = txtMRP.Text == string.Empty ? rate : decimal.Parse(txtMRP.Text);
-            decimal sellRate = txtSellRate.Text == string.Empty ? mrp : decimal.Parse(txtSellRate.Text);
-            decimal disOnMrp = txtDisOnMrp.Text == string.Empty ? 0 : decimal.Parse(txtDisOnMrp.Text);
+            // Blank discount and GST count as 0; a blank MRP is the rate and a blank sell rate the MRP.
+            decimal disPer, gstPer, disOnMrp, mrp, sellRate;
+            decimal.TryParse(txtDisc1.Text, out disPer);
+            decimal.TryParse(txtGst.Text, out gstPer);
+            decimal.TryParse(txtDisOnMrp.Text, out disOnMrp);
+            if (!decimal.TryParse(txtMRP.Text, out mrp))
+            {
+                mrp = rate;
+            }
+            if (!decimal.TryParse(txtSellRate.Text, out sellRate))
+            {
+                sellRate = mrp;
+            }
 
             decimal subTotal = Math.Round(qty * rate, 2);
             decimal disAmt = Math.Round(subTotal * disPer / 100, 2);
@@ -247,12 +262,16 @@ namespace SyviRen
             decimal halfPer = IsIgst ? 0 : gstPer / 2;
             decimal halfAmt = IsIgst ? 0 : gstAmt / 2;
 
-            // Serials are never reused, so a line keeps its sub_stock_id after other lines are removed.
-            int srNo = 1;
+            // The line's serial becomes its sub_stock_id, so it follows every serial of the bill's stock,
+            // including lines removed while editing a saved bill.
+            DataTable dtSr = cf.ExecuteParameterizedQuery("SELECT MAX(sub_stock_id) FROM tb_Stocks WHERE stock_id = @stock", new Dictionary<string, object> { { "@stock", lblstockID.Text } });
+            int srNo;
+            int.TryParse(dtSr.Rows[0][0].ToString(), out srNo);
             foreach (DataRow row in perticularDt.Rows)
             {
-                srNo = Math.Max(srNo, int.Parse(row["srNo"].ToString()) + 1);
+                srNo = Math.Max(srNo, int.Parse(row["srNo"].ToString()));
             }
+            srNo++;
             // item_id is the id of the item name (the first part of the description).
             DataTable dtItem = cf.ExecuteParameterizedQuery("SELECT _id FROM tb_item_names WHERE item_name = @name", new Dictionary<string, object> { { "@name", cbDescription.Text.Split('-')[0] } });
             string itemId = dtItem.Rows.Count > 0 ? dtItem.Rows[0][0].ToString() : "0";

@@ -638,7 +638,7 @@ namespace SyviRen
             string roundoff = lblroundOff.Text;
             string grossamount = txtNetAmts.Text;
             string trType = "Purchase Return";
-            string date = "#" + Convert.ToDateTime(dtp1.Text).ToString("MM/dd/yyyy") + "#";
+            string date = "#" + dtp1.Value.ToString("MM/dd/yyyy") + "#";
 
             //First of all update the stock details and remove the existing rows from transactions tables if any
             DataTable dtPerticular = cf.fillcombobox("SELECT * FROM tb_trPerticular WHERE tr_no = " + lbltrNO.Text);

@@ -106,6 +106,7 @@ namespace SyviRen
                                 lblrefNo.Text = dr1["Ref_id"].ToString();
                                 lblBillNo.Text = dr1["Tr_id"].ToString();
                                 lblPartName.Text = dr1["Acc_Name"].ToString();
+                                lblAcID.Text = dr1["Ac_ID"].ToString();
                                 lblAmount.Text = CommanFunctions.ToIndianCurrencyFormat(Convert.ToDouble(dr1["Total_Amount"].ToString()));
                             }
                             for (int i = 0; i < dt.Rows.Count; i++)
@@ -190,9 +191,9 @@ namespace SyviRen
                                         lblrefNo.Text = dr["Ref_id"].ToString();
                                         lblBillNo.Text = dr["Tr_id"].ToString();
                                         lblPartName.Text = dr["Acc_Name"].ToString();
-                                        // Only this path fills lblAcID, the bill discount, reward
-                                        // points and item count. The typed-number path sets just
-                                        // the reference, bill number, party and amount.
+                                        // Only this path fills the bill discount, reward points
+                                        // and item count. The typed-number path sets just the
+                                        // reference, bill number, party, account and amount.
                                         lblAcID.Text = dr["Ac_ID"].ToString();
                                         lblAmount.Text = CommanFunctions.ToIndianCurrencyFormat(Convert.ToDouble(dr["Total_Amount"].ToString()));
                                     }

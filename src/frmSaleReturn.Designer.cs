@@ -578,6 +578,7 @@ namespace SyviRen
             this.txtCashCr.BackColor = System.Drawing.Color.White;
             this.txtCashCr.Location = new System.Drawing.Point(8, 27);
             this.txtCashCr.Size = new System.Drawing.Size(164, 18);
+            this.txtCashCr.Text = "0";
             this.txtCashCr.Name = "txtCashCr";
             // 
             // panel27
@@ -1024,10 +1025,9 @@ namespace SyviRen
             // 
             this.txtUsedAmount.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold);
             this.txtUsedAmount.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.txtUsedAmount.ReadOnly = true;
-            this.txtUsedAmount.BackColor = System.Drawing.Color.White;
             this.txtUsedAmount.Location = new System.Drawing.Point(8, 27);
             this.txtUsedAmount.Size = new System.Drawing.Size(164, 18);
+            this.txtUsedAmount.Text = "0";
             this.txtUsedAmount.Name = "txtUsedAmount";
             this.txtUsedAmount.TextChanged += new System.EventHandler(this.txtUsedAmount_TextChanged);
             // 

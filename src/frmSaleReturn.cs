@@ -342,6 +342,7 @@ namespace SyviRen
                                     lblrefNo.Text = dr["Ref_id"].ToString();
                                     lblBillNo.Text = dr["Tr_id"].ToString();
                                     lblPartName.Text = dr["Acc_Name"].ToString();
+                                    lblAcID.Text = dr["Ac_ID"].ToString();
                                     lblAmount.Text = CommanFunctions.ToIndianCurrencyFormat(Convert.ToDouble(dr["Total_Amount"].ToString()));
 
                                 }
@@ -820,8 +821,8 @@ namespace SyviRen
                                 if (inputDialog.DialogResult == DialogResult.OK)
 
                                 {
-                                    // In this branch the dialog's values are written as returned;
-                                    // dis_amt is not recomputed and calculateColumn is not called.
+                                    // In this branch dis_amt is not recomputed and calculateColumn
+                                    // is not called.
                                     searchGrid.Rows[selectedRowIndex].Cells["Qty"].Value = inputDialog.returnQty;
 
 
@@ -829,9 +830,9 @@ namespace SyviRen
 
                                     searchGrid.Rows[selectedRowIndex].Cells["total"].Value = CommanFunctions.FromIndianCurrencyFormat(inputDialog.returnTotal);
 
-                                    searchGrid.Rows[selectedRowIndex].Cells["taxable"].Value = inputDialog.returnTotalTaxable;
+                                    searchGrid.Rows[selectedRowIndex].Cells["taxable"].Value = CommanFunctions.FromIndianCurrencyFormat(inputDialog.returnTotalTaxable);
 
-                                    searchGrid.Rows[selectedRowIndex].Cells["adjustedRate"].Value = inputDialog.returnWithDiscount;
+                                    searchGrid.Rows[selectedRowIndex].Cells["adjustedRate"].Value = CommanFunctions.FromIndianCurrencyFormat(inputDialog.returnWithDiscount);
 
 
                                     LoadEvent2();

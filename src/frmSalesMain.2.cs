@@ -65,7 +65,7 @@ namespace SyviRen
             // The four address parts are joined with single spaces, so empty parts leave doubled
             // spaces. The half-page layout builds line breaks instead.
             html = html.Replace("{CompanyAddress}", HtmlText(row["address1"].ToString() + " " + row["address2"].ToString() + " " + row["address3"].ToString() + " " + row["address4"].ToString()));
-            html = html.Replace("{GSTIN}", "GSTIN123");
+            html = html.Replace("{GSTIN}", HtmlText(row["gstin"]));
 
             html = html.Replace("{InvoiceNo}", HtmlText(rowdt["ref_no"]));
             html = html.Replace("{Date}", HtmlText(rowdt["bill_date"]));
@@ -169,7 +169,7 @@ namespace SyviRen
                     address += HtmlText(row["address4"]);
 
                 html = html.Replace("{CompanyAddress}", address);
-                html = html.Replace("{GSTIN}", "GSTIN123");
+                html = html.Replace("{GSTIN}", HtmlText(row["gstin"]));
 
                 html = html.Replace("{InvoiceNo}", HtmlText(rowdt["ref_no"]));
                 html = html.Replace("{Date}", HtmlText(rowdt["bill_date"]));

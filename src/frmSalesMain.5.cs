@@ -387,7 +387,8 @@ namespace SyviRen
 
         private void Edit_getPaymentGetails()
         {
-            txtCash.Text = txtOnline.Text = txtExchange.Text = "0";
+            txtCash.Text = txtExchange.Text = "0";
+            txtOnline.Text = string.Empty;
             DataTable dt = Query("SELECT ac_id, paymode, amount FROM tb_paymentMode WHERE tr_id = ?", Convert.ToInt64(lbltrNO.Text));
             foreach (DataRow r in dt.Rows)
             {
@@ -399,7 +400,7 @@ namespace SyviRen
                 else if (r["paymode"].ToString() == "Online")
                 {
                     txtOnline.Text = amount;
-                    cmbBank.SelectedValue = Convert.ToInt32(r["ac_id"]);
+                    cmbBank.SelectedValue = r["ac_id"];
                 }
                 else if (r["paymode"].ToString() == "Exchange")
                 {
@@ -692,7 +693,8 @@ namespace SyviRen
             chkRewardPoints.Checked = false;
             txtmobile.Text = txtcustomerName.Text = txtacID.Text = txtrefNo.Text = string.Empty;
             lblSaleTillDate.Text = lblCreditAmount.Text = lblsalePoints.Text = string.Empty;
-            txtCash.Text = txtOnline.Text = txtExchange.Text = txtpoints.Text = txtDiscount.Text = "0";
+            txtCash.Text = txtExchange.Text = txtpoints.Text = txtDiscount.Text = "0";
+            txtOnline.Text = string.Empty;
             txtExchangeBillNo.Text = string.Empty;
             dtp1.Value = DateTime.Today;
             getNextSerials();

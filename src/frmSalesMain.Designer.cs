@@ -767,7 +767,6 @@ namespace SyviRen
             this.txtOnline.Name = "txtOnline";
             this.txtOnline.Size = new System.Drawing.Size(90, 23);
             this.txtOnline.TabIndex = 46;
-            this.txtOnline.Text = "0";
             // 
             // cmbBank
             // 

@@ -76,7 +76,7 @@ namespace SyviRen
             int srNo = Convert.ToInt32(LedgerEntry.Next("SELECT MAX(sr_no) FROM tb_stock_summary"));
             string sql = "INSERT INTO tb_stock_summary (sr_no,stock_id,sub_stock_id,item_id,item_description,inWard,outWard,Narration,mrp,trNO,trType,trDate,refNo,Godown_id,Godown) values(?,?,?,?,?,?,?,?,?,?,?,?,?,?,?)";
             string narration = "Stock Transfer No. " + txtvoucherNo.Text + " " + cmbFrom.Text + " to " + cmbTo.Text + " " + txtNaration.Text;
-            string date = dateTimePicker2.Value.ToString("yyyy-MM-dd");
+            DateTime date = dateTimePicker2.Value.Date;
             List<object[]> statements = new List<object[]>
             {
                 new object[] { sql, srNo, lot["stock_id"], lot["sub_stock_id"], lot["item_id"], lot["item_description"], 0, qty, narration, lot["mrp"], txtvoucherNo.Text, "Stock Transfer", date, txtvoucherNo.Text, cmbFrom.SelectedIndex + 1, cmbFrom.Text },

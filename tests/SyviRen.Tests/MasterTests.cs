@@ -1,6 +1,8 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -8,17 +10,35 @@ namespace SyviRen.Tests
 {
     public class MasterTests
     {
-        static T F<T>(object form, string name) => TestApp.Field<T>(form, name);
+        const BindingFlags All = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
+
+        /// <summary>A field of the form or of the screen it derives from.</summary>
+        static T F<T>(object form, string name)
+        {
+            Type t = form.GetType();
+            while (t.GetField(name, All) == null)
+                t = t.BaseType;
+            return (T)t.GetField(name, All).GetValue(form);
+        }
 
         static void Set(object form, string name, string text) => F<Control>(form, name).Text = text;
 
-        /// <summary>Selects grid row i (matched by its first cell) and clicks it, as the user does.</summary>
+        /// <summary>Runs a handler of the form (or of the screen it derives from); returns the dialogs' texts.</summary>
+        static List<string> Do(Form form, string handler, params object[] args)
+        {
+            Type t = form.GetType();
+            while (t.GetMethod(handler, All) == null)
+                t = t.BaseType;
+            return TestApp.Dialogs(() => t.GetMethod(handler, All).Invoke(form, args.Length == 0 ? new object[] { null, EventArgs.Empty } : args));
+        }
+
+        /// <summary>Selects the grid row whose first cell is firstCell and clicks it, as the user does.</summary>
         static void Click(Form form, string firstCell)
         {
             DataGridView grid = F<DataGridView>(form, "dataGridView1");
             DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().First(r => r.Cells[0].Value.ToString() == firstCell);
             row.Selected = true;
-            TestApp.Dialogs(() => TestApp.Call(form, "dataGridView1_CellClick", grid, new DataGridViewCellEventArgs(0, row.Index)));
+            Do(form, "dataGridView1_CellClick", grid, new DataGridViewCellEventArgs(0, row.Index));
         }
 
         static string[] FirstCells(Form form) => F<DataGridView>(form, "dataGridView1").Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value + "|" + r.Cells[1].Value).ToArray();
@@ -39,7 +59,7 @@ namespace SyviRen.Tests
             Set(f, "txtname", "Ravi Traders");
             Set(f, "txtopening", "500");
             F<ComboBox>(f, "cbDrCr").SelectedIndex = 1;
-            TestApp.Dialogs(() => TestApp.Call(f, "btnSave_Click"));
+            Do(f, "btnSave_Click");
 
             DataRow ac = TestApp.Sql("SELECT * FROM tb_AcMaster WHERE Account_Name = 'Ravi Traders'").Rows[0];
             Assert.Equal("Sundry Debtors", ac["Under"]);
@@ -61,13 +81,13 @@ namespace SyviRen.Tests
             f.Show();
             Set(f, "txtname", "Asha");
             Set(f, "txtopening", "300");
-            TestApp.Dialogs(() => TestApp.Call(f, "btnSave_Click"));
+            Do(f, "btnSave_Click");
             string sub = TestApp.Sql("SELECT sub_Acc_ID FROM tb_AcMaster WHERE Account_Name = 'Asha'").Rows[0][0].ToString();
 
             Click(f, sub);
             Set(f, "txtname", "Asha Devi");
             Set(f, "txtopening", "450");
-            TestApp.Dialogs(() => TestApp.Call(f, "btnSave_Click"));
+            Do(f, "btnSave_Click");
             object acId = TestApp.Sql("SELECT Ac_ID FROM tb_AcMaster WHERE Account_Name = 'Asha Devi'").Rows[0][0];
             Assert.Equal(450.0, Convert.ToDouble(Opening(acId)["DR"]));
 
@@ -78,7 +98,7 @@ namespace SyviRen.Tests
 
             Set(f, "txtSearch", "");
             Click(f, sub);
-            var shown = TestApp.Dialogs(() => TestApp.Call(f, "button1_Click"));
+            var shown = Do(f, "button1_Click");
             Assert.Contains(shown, t => t.Contains("Are You Sure"));
             Assert.Equal(0, TestApp.Sql("SELECT * FROM tb_AcMaster WHERE Ac_ID = " + acId).Rows.Count);
         }
@@ -89,7 +109,7 @@ namespace SyviRen.Tests
             f.Show();
             Set(f, "txtname", "First Account");
             fill?.Invoke();
-            TestApp.Dialogs(() => TestApp.Call(f, save));
+            Do(f, save);
             DataRow ac = TestApp.Sql("SELECT * FROM tb_AcMaster WHERE Account_Name = 'First Account'").Rows[0];
             Assert.Equal(under, ac["Under"]);
             string sub = ac["sub_Acc_ID"].ToString();
@@ -98,12 +118,12 @@ namespace SyviRen.Tests
             Assert.Equal(new[] { sub + "|First Account" }, FirstCells(f));
             Click(f, sub);
             Set(f, "txtname", "Renamed Account");
-            TestApp.Dialogs(() => TestApp.Call(f, save));
+            Do(f, save);
             Assert.Equal("Renamed Account", TestApp.Sql("SELECT Account_Name FROM tb_AcMaster WHERE Ac_ID = " + ac["Ac_ID"]).Rows[0][0]);
 
             Set(f, "txtSearch", "");
             Click(f, sub);
-            TestApp.Dialogs(() => TestApp.Call(f, "button1_Click"));
+            Do(f, "button1_Click");
             Assert.Equal(0, TestApp.Sql("SELECT * FROM tb_AcMaster WHERE Ac_ID = " + ac["Ac_ID"]).Rows.Count);
         }
 
@@ -138,7 +158,7 @@ namespace SyviRen.Tests
             Set(f, "txtname", "HDFC Term Loan");
             Set(f, "txtopening", "100000");
             F<ComboBox>(f, "cbDrCr").SelectedIndex = 1;
-            TestApp.Dialogs(() => TestApp.Call(f, "btnSave_Click"));
+            Do(f, "btnSave_Click");
 
             DataRow ac = TestApp.Sql("SELECT * FROM tb_AcMaster WHERE Account_Name = 'HDFC Term Loan'").Rows[0];
             Assert.Equal("Bank Loan Account", ac["Under"]);
@@ -152,11 +172,11 @@ namespace SyviRen.Tests
             Click(f, ac["Ac_ID"].ToString());
             Assert.Equal("Cr", F<ComboBox>(f, "cbDrCr").Text);
             Set(f, "txtopening", "");
-            TestApp.Dialogs(() => TestApp.Call(f, "btnSave_Click"));
+            Do(f, "btnSave_Click");
             Assert.Equal(0, TestApp.Sql("SELECT * FROM tb_Ledger WHERE AC_ID = " + ac["Ac_ID"]).Rows.Count);
 
             Click(f, ac["Ac_ID"].ToString());
-            TestApp.Dialogs(() => TestApp.Call(f, "btnDelete_Click"));
+            Do(f, "btnDelete_Click");
             Assert.Equal(0, TestApp.Sql("SELECT * FROM tb_AcMaster WHERE Ac_ID = " + ac["Ac_ID"]).Rows.Count);
         }
 
@@ -166,14 +186,14 @@ namespace SyviRen.Tests
             TestApp.Fresh();
             frmItemMastNew f = new frmItemMastNew();
             f.Show();
-            var shown = TestApp.Dialogs(() => TestApp.Call(f, "btnSave_Click"));
+            var shown = Do(f, "btnSave_Click");
             Assert.Contains(shown, t => t.Contains("Fill Item Name"));
             Assert.Equal(0, TestApp.Sql("SELECT * FROM tb_items").Rows.Count);
 
             Set(f, "cbItemName", "Shirt");
             Set(f, "cbCategory", "Casual");
             Set(f, "txtDescription", "Cotton shirt");
-            TestApp.Dialogs(() => TestApp.Call(f, "btnSave_Click"));
+            Do(f, "btnSave_Click");
             // The purchase screen's item list and item-name list.
             DataTable items = TestApp.Sql("select item_id,item_name,cat_name from tb_items WHERE item_id LIKE 'shi%' OR item_name LIKE '%shi%' OR cat_name LIKE 'shi%'");
             Assert.Equal("1|Shirt|Casual", string.Join("|", items.Rows[0].ItemArray));
@@ -182,7 +202,7 @@ namespace SyviRen.Tests
 
             Click(f, "1");
             Set(f, "cbItemName", "Kurta");
-            TestApp.Dialogs(() => TestApp.Call(f, "btnSave_Click"));
+            Do(f, "btnSave_Click");
             Assert.Equal("Kurta", TestApp.Sql("SELECT item_name FROM tb_items WHERE item_id = 1").Rows[0][0]);
             Assert.Equal(new[] { "1|Kurta" }, FirstCells(f));
         }
@@ -194,23 +214,23 @@ namespace SyviRen.Tests
             frmMasterGeneral f = new frmMasterGeneral();
             f.Show();
             Set(f, "txtEntry", "Civil Lines");
-            TestApp.Call(f, "btnAdd_Click");
+            Do(f, "btnAdd_Click");
             Assert.Contains("Civil Lines", ((DataTable)F<ComboBox>(new fmCustomerMaster(), "cbArea").DataSource).Rows.Cast<DataRow>().Select(r => r["Area"]));
 
             F<ComboBox>(f, "cbList").SelectedIndex = 2;
             Set(f, "txtEntry", "Zara");
-            TestApp.Call(f, "btnAdd_Click");
+            Do(f, "btnAdd_Click");
             Click(f, "Zara");
             Set(f, "txtEntry", "Zara Man");
-            TestApp.Call(f, "btnRename_Click");
+            Do(f, "btnRename_Click");
             Assert.Equal(1, TestApp.Sql("select * from tb_brand where brand_name Like 'Zara M%'").Rows.Count);
 
             F<ComboBox>(f, "cbList").SelectedIndex = 7;
             Set(f, "txtEntry", "Tailoring");
-            TestApp.Call(f, "btnAdd_Click");
+            Do(f, "btnAdd_Click");
             Assert.Contains("Tailoring", ((DataTable)F<ComboBox>(new frmEmployeeMaster(), "cbDepartment").DataSource).Rows.Cast<DataRow>().Where(r => r["id"] != DBNull.Value).Select(r => r["dep_Name"]));
             Click(f, "Tailoring");
-            TestApp.Dialogs(() => TestApp.Call(f, "btnDelete_Click"));
+            Do(f, "btnDelete_Click");
             Assert.Equal(0, TestApp.Sql("SELECT * FROM tb_department WHERE dep_Name = 'Tailoring'").Rows.Count);
         }
 
@@ -226,7 +246,7 @@ namespace SyviRen.Tests
             DataGridView grid = F<DataGridView>(f, "dataGridView1");
             grid.Rows[0].Cells[2].Value = "Locality";
             grid.Rows[1].Cells[3].Value = false;
-            TestApp.Dialogs(() => TestApp.Call(f, "btnSave_Click"));
+            Do(f, "btnSave_Click");
 
             fmCustomerMaster c = new fmCustomerMaster();
             c.Show();
@@ -245,8 +265,9 @@ namespace SyviRen.Tests
             {
                 if (d is frmEmployeeMaster)
                 {
+                    // The save runs from the employee dialog's own loop, where its message is answered.
                     Set(d, "txtname", "Mohan");
-                    TestApp.Call(d, "btnSave_Click");
+                    d.BeginInvoke(new Action(() => TestApp.Call(d, "btnSave_Click")));
                 }
                 else
                 {
@@ -258,10 +279,10 @@ namespace SyviRen.Tests
             Assert.Equal("Mohan", F<Label>(f, "lblName").Text);
 
             Set(f, "txtCommission", "150");
-            var shown = TestApp.Dialogs(() => TestApp.Call(f, "btnSave_Click"));
+            var shown = Do(f, "btnSave_Click");
             Assert.Contains(shown, t => t.Contains("0 to 100"));
             Set(f, "txtCommission", "2.5");
-            TestApp.Dialogs(() => TestApp.Call(f, "btnSave_Click"));
+            Do(f, "btnSave_Click");
             // The sale screen reads the salesman's percent by Ac_ID (a sale line's emp_code).
             Assert.Equal(2.5, Convert.ToDouble(TestApp.Sql("SELECT Commission_Per FROM tb_AcMaster WHERE Ac_ID = " + emp["Ac_ID"]).Rows[0][0]));
         }

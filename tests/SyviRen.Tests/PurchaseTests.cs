@@ -1,5 +1,9 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
+using System.Diagnostics;
+using System.Drawing;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using SyviRen;
@@ -16,19 +20,19 @@ namespace SyviRen.Tests
         static decimal Num(object value) => Convert.ToDecimal(value);
 
         /// <summary>A fresh company with a supplier and a freight account, and the purchase screen open.</summary>
-        static frmPurchaseMaincs Open(string transactionType = "Purchase")
+        static frmPurchaseMaincs Open()
         {
             TestApp.Fresh();
             TestApp.Exec("INSERT INTO tb_AcMaster (Ac_ID, sub_Acc_ID, Account_Name, Under, area) VALUES (100, 1, 'Ram Traders', 'Sundry Creditors', 'Pune')");
             TestApp.Exec("INSERT INTO tb_AcMaster (Ac_ID, sub_Acc_ID, Account_Name, Under) VALUES (101, 1, 'Freight', 'Direct Expenses')");
             frmPurchaseMaincs frm = new frmPurchaseMaincs();
-            frm.transactionType = transactionType;
             frm.Show();
             return frm;
         }
 
         static void ChooseSupplier(frmPurchaseMaincs frm)
         {
+            F<TextBox>(frm, "textBox1").Focus();
             Set(frm, "textBox1", "Ram");
             Assert.True(F<Panel>(frm, "pnlSupplierList").Visible);
             TestApp.Call(frm, "gridSupplier_CellDoubleClick", null, new DataGridViewCellEventArgs(2, 0));
@@ -75,10 +79,35 @@ namespace SyviRen.Tests
         }
 
         /// <summary>Saves with Ctrl+S, answering "no" to the barcode offer.</summary>
-        static System.Collections.Generic.List<string> Save(frmPurchaseMaincs frm)
+        static List<string> Save(frmPurchaseMaincs frm)
         {
             return TestApp.Dialogs(() => TestApp.Call(frm, "frmPurchaseMaincs_KeyDown", frm, new KeyEventArgs(Keys.Control | Keys.S)),
                 f => { if (f is frmConfirmMsg) { TestApp.Call(f, "btnNo_Click"); } else { TestApp.Answer(f); } });
+        }
+
+        /// <summary>Ctrl+F, picking the newest bill in the register.</summary>
+        static void Reopen(frmPurchaseMaincs frm)
+        {
+            TestApp.Dialogs(() => TestApp.Call(frm, "frmPurchaseMaincs_KeyDown", frm, new KeyEventArgs(Keys.Control | Keys.F)), PickFirst);
+        }
+
+        static void PickFirst(Form f)
+        {
+            if (f is frmViewTr)
+            {
+                F<DataGridView>(f, "dataGridView1").Rows[0].Selected = true;
+                TestApp.Call(f, "dataGridView1_DoubleClick");
+            }
+            else
+            {
+                TestApp.Answer(f);
+            }
+        }
+
+        static void RemoveLine(frmPurchaseMaincs frm, int row)
+        {
+            DataGridView grid = F<DataGridView>(frm, "searchGrid");
+            TestApp.Call(frm, "searchGrid_CellContentClick", grid, new DataGridViewCellEventArgs(grid.Columns["Column14"].Index, row));
         }
 
         [Fact]
@@ -127,6 +156,171 @@ namespace SyviRen.Tests
 
             // The form is ready for the next bill.
             Assert.Equal("2", Text(frm, "txtTrNo"));
+            Assert.Equal(0, F<DataGridView>(frm, "searchGrid").Rows.Count);
+
+            // The new stock sells on the sale screen.
+            frmSalesMain sale = new frmSalesMain();
+            sale.Show();
+            Set(sale, "textBox1", "1/1");
+            TestApp.Dialogs(() => TestApp.Call(sale, "textBox1_KeyDown", sale, new KeyEventArgs(Keys.Return)));
+            Set(sale, "txtCash", "200");
+            Assert.Contains(TestApp.Dialogs(() => TestApp.Call(sale, "button1_Click")), t => t.Contains("Bill Saved Successfully"));
+            Assert.Equal(1m, Num(TestApp.Sql("SELECT sellOut FROM tb_Stocks WHERE stock_id = 1 AND sub_stock_id = 1").Rows[0][0]));
+        }
+
+        [Fact]
+        public void ReopenChangeLineAndUpdate_ReplacesTheBill()
+        {
+            frmPurchaseMaincs frm = Open();
+            EnterBill(frm);
+            Save(frm);
+            Reopen(frm);
+            Assert.Equal("1", Text(frm, "txtTrNo"));
+            Assert.Equal("UPDATE", Text(frm, "button8"));
+            Assert.Equal(2, F<DataGridView>(frm, "searchGrid").Rows.Count);
+            Assert.Equal("1567", Text(frm, "txtCredit"));
+
+            RemoveLine(frm, 1);
+            Assert.Equal(1800m, Num(Text(frm, "lblTotalAmt")));
+            AddLine(frm, "Belt-Free-Woodland-Men-B2", "4", "250", "", "18");
+            Assert.Equal("3", F<DataGridView>(frm, "searchGrid").Rows[1].Cells["col1"].Value);
+            Assert.Contains("All Stock Details Saved Successfully", Save(frm));
+
+            Assert.Equal(1, TestApp.Sql("SELECT * FROM tb_transactions").Rows.Count);
+            DataTable lines = TestApp.Sql("SELECT item_description, quantity FROM tb_trPerticular WHERE tr_no = 1 ORDER BY sub_stock_id");
+            Assert.Equal(new[] { "Shirt-Slim-Zara-Men-D12", "Belt-Free-Woodland-Men-B2" }, lines.Rows.Cast<DataRow>().Select(r => r[0].ToString()));
+            Assert.Equal(new[] { 10m, 0m, 4m }, TestApp.Sql("SELECT quantity FROM tb_Stocks ORDER BY sub_stock_id").Rows.Cast<DataRow>().Select(r => Num(r[0])));
+            Assert.Equal(2, TestApp.Sql("SELECT * FROM tb_stock_summary WHERE trNO = 1").Rows.Count);
+            Assert.Equal("Save", Text(frm, "button8"));
+        }
+
+        [Fact]
+        public void DeleteBill_RemovesItsRows_AndIsRefusedOnceAnItemIsSold()
+        {
+            frmPurchaseMaincs frm = Open();
+            EnterBill(frm);
+            Save(frm);
+            TestApp.Exec("UPDATE tb_Stocks SET sellOut = 1 WHERE sub_stock_id = 2");
+            Reopen(frm);
+            Assert.True(F<Button>(frm, "button10").Visible);
+            Assert.Contains(TestApp.Dialogs(() => TestApp.Call(frm, "button10_Click")), t => t.StartsWith("Items of this purchase are sold"));
+            Assert.Equal(1, TestApp.Sql("SELECT * FROM tb_transactions").Rows.Count);
+
+            TestApp.Exec("UPDATE tb_Stocks SET sellOut = 0");
+            Assert.Contains("Purchase Record Deleted Successfully", TestApp.Dialogs(() => TestApp.Call(frm, "button10_Click")));
+            foreach (string table in new[] { "tb_transactions", "tb_trPerticular", "tb_stock_summary", "tb_Ledger", "tb_trTaxes", "tb_paymentMode" })
+            {
+                Assert.Equal(0, TestApp.Sql("SELECT * FROM " + table).Rows.Count);
+            }
+            Assert.Equal(0m, TestApp.Sql("SELECT SUM(quantity) FROM tb_Stocks").Rows.Cast<DataRow>().Sum(r => Num(r[0])));
+            Assert.False(F<Button>(frm, "button10").Visible);
+        }
+
+        [Fact]
+        public void SaveWithoutSupplierOrLines_ShowsTheScreensErrorAndWritesNothing()
+        {
+            frmPurchaseMaincs frm = Open();
+            AddLine(frm, "Shirt-Slim-Zara-Men-D12", "1", "100", "", "5");
+            Assert.Contains(Save(frm), t => t.StartsWith("Please select supplier account"));
+            RemoveLine(frm, 0);
+            ChooseSupplier(frm);
+            Assert.Contains(Save(frm), t => t.StartsWith("Please add items"));
+            Assert.Equal(0, TestApp.Sql("SELECT * FROM tb_transactions").Rows.Count);
+            Assert.Equal(0, TestApp.Sql("SELECT * FROM tb_stock_summary").Rows.Count);
+        }
+
+        [Fact]
+        public void PurchaseDC_IsSavedPendingAndReopens()
+        {
+            frmPurchaseMaincs frm = Open();
+            EnterBill(frm);
+            Save(frm);
+            frm = new frmPurchaseMaincs { transactionType = "Purchase DC" };
+            frm.Show();
+            Assert.Equal("DC No :", Text(frm, "lblorderno"));
+            Set(frm, "txtrefNo", "DC-9");
+            ChooseSupplier(frm);
+            AddLine(frm, "Cap-Free-Puma-Men-C1", "3", "150", "", "12");
+            Assert.Contains("All Stock Details Saved Successfully", Save(frm));
+            DataRow dc = TestApp.Sql("SELECT * FROM tb_transactions WHERE trType = 'Purchase DC'").Rows.Cast<DataRow>().Single();
+            Assert.Equal(new object[] { 2m, 1m, "Pending", 450m }, new object[] { Num(dc["Tr_id"]), Num(dc["Tr_no"]), dc["dcstatus"], Num(dc["Total_Amount"]) });
+
+            Reopen(frm);
+            DataGridView grid = F<DataGridView>(frm, "searchGrid");
+            Assert.Equal("Cap-Free-Puma-Men-C1", grid.Rows.Cast<DataGridViewRow>().Single().Cells["Column3"].Value);
+            Assert.Equal(450m, Num(Text(frm, "lblTotalAmt")));
+        }
+
+        static int PrintJobs() => Process.Start(new ProcessStartInfo("lpstat", "-W all -o PDF") { RedirectStandardOutput = true, UseShellExecute = false }).StandardOutput.ReadToEnd().Split('\n').Count(l => l.Trim() != "");
+
+        [Fact]
+        public void PrintBillAndBarcodeLabels_GoToThePdfPrinter()
+        {
+            frmPurchaseMaincs frm = Open();
+            string logo = Path.GetFullPath("logo.png");
+            using (Bitmap image = new Bitmap(20, 20))
+            {
+                image.Save(logo);
+            }
+            TestApp.Exec("UPDATE tb_companyinfo SET logo = '" + logo + "', qr = '" + logo + "'");
+            EnterBill(frm);
+            int jobs = PrintJobs();
+            Exception error = null;
+            // Yes to the label offer; the label screen prints every label of the bill.
+            TestApp.Dialogs(() => TestApp.Call(frm, "frmPurchaseMaincs_KeyDown", frm, new KeyEventArgs(Keys.Control | Keys.S)), f =>
+            {
+                if (f is fmStockLabel)
+                {
+                    F<CheckBox>(f, "checkBox1").Checked = true;
+                    f.BeginInvoke(new Action(() => { try { TestApp.Call(f, "button2_Click"); } catch (Exception ex) { error = ex; } f.Close(); }));
+                }
+                else
+                {
+                    TestApp.Answer(f);
+                }
+            });
+            Assert.Null(error);
+            Assert.Equal(jobs + 2, PrintJobs());
+
+            Reopen(frm);
+            TestApp.Dialogs(() => TestApp.Call(frm, "button9_Click"), f =>
+            {
+                try { ((PrintPreviewDialog)f).Document.Print(); } catch (Exception ex) { error = ex; }
+                f.Close();
+            });
+            Assert.Null(error);
+            Assert.Equal(jobs + 3, PrintJobs());
+        }
+
+        [Fact]
+        public void LinesTableClick_ShowsPerticularDtInFrmTestDT()
+        {
+            frmPurchaseMaincs frm = Open();
+            AddLine(frm, "Shirt-Slim-Zara-Men-D12", "1", "100", "", "5");
+            int rows = -1;
+            TestApp.Dialogs(() => TestApp.Call(frm, "label5_Click"), f => { rows = F<DataGridView>(f, "dgvMain").Rows.Count; f.Close(); });
+            Assert.Equal(1, rows);
+        }
+
+        [Fact]
+        public void IgstSupplier_PutsTheWholeGstOnIgst()
+        {
+            frmPurchaseMaincs frm = Open();
+            ChooseSupplier(frm);
+            F<CheckBox>(frm, "checkBox3").Checked = true;
+            AddLine(frm, "Shirt-Slim-Zara-Men-D12", "2", "500", "", "12");
+            Save(frm);
+            Assert.Equal(new object[] { 0m, 120m, 12m }, TestApp.Sql("SELECT cgst_amt, igst_amt, igst_per FROM tb_trPerticular").Rows[0].ItemArray.Select(Num).Cast<object>().ToArray());
+            Assert.Equal("IGST", TestApp.Sql("SELECT gst_type FROM tb_stock_summary").Rows[0][0]);
+            Assert.Equal(120m, Num(TestApp.Sql("SELECT DR FROM tb_Ledger WHERE AC_ID = 11").Rows[0][0]));
+        }
+
+        [Fact]
+        public void AddLineWithoutQuantity_IsRefused()
+        {
+            frmPurchaseMaincs frm = Open();
+            List<string> texts = TestApp.Dialogs(() => AddLine(frm, "Shirt-Slim-Zara-Men-D12", "", "100", "", "5"));
+            Assert.Contains(texts, t => t.StartsWith("Please enter item, quantity and rate"));
             Assert.Equal(0, F<DataGridView>(frm, "searchGrid").Rows.Count);
         }
     }

@@ -25,6 +25,7 @@ namespace SyviRen.Tests
             TestApp.Fresh();
             TestApp.Exec("INSERT INTO tb_AcMaster (Ac_ID, sub_Acc_ID, Account_Name, Under, Mobile, Opening_Balance, CRDR) VALUES (100, 1, 'Asha Rao', 'Sundry Debtors', '9876543210', 0, 'Dr')");
             TestApp.Exec("INSERT INTO tb_AcMaster (Ac_ID, sub_Acc_ID, Account_Name, Under) VALUES (101, 1, 'State Bank', 'Bank Accounts')");
+            TestApp.Exec("INSERT INTO tb_AcMaster (Ac_ID, sub_Acc_ID, Account_Name, Under, Commission_Per) VALUES (102, 1, 'Ravi', 'Employee Account', 2)");
             Lot(1, "Shirt-Slim-Zara-Men-D12", 1000, 10, 900, 5, "GST", 5);
             Lot(2, "Jeans-Regular-Levis-Men-D1", 600, 0, 499.5, 12, "GST", 3);
             frmSalesMain frm = new frmSalesMain();
@@ -68,7 +69,10 @@ namespace SyviRen.Tests
         public void Sale_TwoItems_CustomerByMobile_DiscountAndSplitPayment_WritesTheBill()
         {
             frmSalesMain frm = Open();
+            F<CheckBox>(frm, "chkSaleMan").Checked = true;
+            F<ComboBox>(frm, "cmbSalesMan").SelectedIndex = 0;
             Scan(frm, "1/1");
+            F<CheckBox>(frm, "chkSaleMan").Checked = false;
             Scan(frm, "2/1");
             Set(frm, "txtmobile", "9876543210");
             TestApp.Call(frm, "txtcustomerName_Enter");
@@ -101,8 +105,65 @@ namespace SyviRen.Tests
             Assert.Equal(300m, One("SELECT DR FROM tb_Ledger WHERE trNo = 1 AND AC_ID = 101"));
             Assert.Equal(50m, One("SELECT DR FROM tb_Ledger WHERE trNo = 1 AND AC_ID = 28"));
             Assert.Equal(50m, One("SELECT amount FROM tb_paymentMode WHERE tr_id = 1 AND paymode = 'Credit'"));
+            DataRow commission = TestApp.Sql("SELECT * FROM tb_salesman_info WHERE trNo = 1").Rows[0];
+            Assert.Equal(102m, Num(commission["empID"]));
+            Assert.Equal(18m, Num(commission["commissionAmount"]));    // 2 % of 900
             Assert.Equal("2", F<Label>(frm, "lbltrNO").Text);
             Assert.Equal(0, F<DataGridView>(frm, "searchGrid").Rows.Count);
+
+            Set(frm, "txtmobile", "9876543210");
+            TestApp.Call(frm, "txtcustomerName_Enter");
+            Assert.Equal("Credit : " + CommanFunctions.ToIndianCurrencyFormat(50), F<Label>(frm, "lblCreditAmount").Text);
+        }
+
+        [Fact]
+        public void RewardCoupon_EarnedOnABill_IsRedeemedOnTheNext_WithinTheLimit()
+        {
+            frmSalesMain frm = Open();
+            TestApp.Exec("UPDATE tb_checkboxSale SET checked = '1' WHERE srno = 1");
+            TestApp.Exec("INSERT INTO tb_reward_settings (category, Percent) VALUES ('Percent Wise', 10)");
+            TestApp.Exec("INSERT INTO tb_Reward_Limit (uptoPercent, uptoAmount) VALUES (10, 0)");
+            TestApp.Call(frm, "setRewardLimit");
+            Scan(frm, "1/1");
+            Set(frm, "txtmobile", "9876543210");
+            TestApp.Call(frm, "txtcustomerName_Enter");
+            Set(frm, "txtCash", "900");
+            Save(frm);
+            Assert.Equal(90m, One("SELECT couponAmount FROM tb_Coupon WHERE couponCode = '1' AND acID = 100"));
+
+            Scan(frm, "2/1");
+            Set(frm, "txtmobile", "9876543210");
+            TestApp.Call(frm, "txtcustomerName_Enter");
+            TestApp.Dialogs(() => F<CheckBox>(frm, "chkRewardPoints").Checked = true, d =>
+            {
+                ((DataGridView)d.Controls.Find("dgvCoupons", true)[0]).Rows[0].Cells["Use"].Value = true;
+                ((Button)d.Controls.Find("btnOk", true)[0]).PerformClick();
+            });
+            Assert.Equal("50", F<TextBox>(frm, "txtpoints").Text);      // 10 % of the 500 bill
+            Set(frm, "txtCash", "450");
+            Save(frm);
+            DataRow coupon = TestApp.Sql("SELECT * FROM tb_Coupon WHERE couponCode = '1'").Rows[0];
+            Assert.Equal("Used", coupon["Status"]);
+            Assert.Equal("2", coupon["ReedeemNo"]);
+            Assert.Equal(50m, One("SELECT usedPoints FROM tb_Reward_Points WHERE trNo = 2"));
+            Assert.Equal(450m, One("SELECT Gross_Amount FROM tb_transactions WHERE Tr_id = 2"));
+        }
+
+        [Fact]
+        public void OpenedFromTheDayBook_ShowsTheBill_AndHandsBackFinish()
+        {
+            CashSale(Open());
+            GlobalData.ledgerValue = "1";
+            frmSalesMain frm = new frmSalesMain { fromPage = "Stock Report" };
+            string returned = null;
+            frm.OnReturnValue += value => returned = value;
+            frm.Show();
+            Assert.Equal(1, F<DataGridView>(frm, "searchGrid").Rows.Count);
+            Assert.True(F<DataGridView>(frm, "searchGrid").ReadOnly);
+            Assert.Equal("900", F<TextBox>(frm, "txtCash").Text);
+            TestApp.Call(frm, "button1_Click");
+            Assert.Equal("Finish", returned);
+            Assert.Equal(1, TestApp.Sql("SELECT * FROM tb_transactions").Rows.Count);
         }
 
         [Fact]

@@ -144,8 +144,8 @@ namespace SyviRen.Tests
             FreshWithAccounts();
             FrmJournalEntry journal = Open(new FrmJournalEntry());
             DataGridView grid = TestApp.Field<DataGridView>(journal, "dataGridView1");
-            grid.Rows.Add(502L, "300", "");
-            grid.Rows.Add(500L, "", "250");
+            grid.Rows.Add(502, "300", "");
+            grid.Rows.Add(500, "", "250");
             Assert.Contains(Save(journal), t => t.Contains("must be equal"));
             Assert.Empty(TestApp.Sql("SELECT * FROM tb_Ledger").Rows);
 
@@ -191,14 +191,15 @@ namespace SyviRen.Tests
             Save(petty);
             Assert.Equal("502:150:0 3:0:150", Rows("Petty Cash", 1));
 
-            GlobalData.ledgerValue = "1";
-            frmPettyCash fromDayBook = new frmPettyCash { fromPage = "Ledger" };
-            string returned = null;
-            fromDayBook.OnReturnValue += v => returned = v;
-            Open(fromDayBook);
+            frmDayBook book = Open(new frmDayBook());
+            DataGridView grid = TestApp.Field<DataGridView>(book, "dataGridView1");
+            grid.CurrentCell = grid.Rows[0].Cells[2];
+            TestApp.Dialogs(() => TestApp.Call(book, "dataGridView1_KeyDown", grid, new KeyEventArgs(Keys.Return)));
+            Panel overlay = TestApp.Field<Panel>(book, "pnlRedirectForm");
+            frmPettyCash fromDayBook = (frmPettyCash)overlay.Controls[0];
             Assert.Equal("150", TestApp.Field<TextBox>(fromDayBook, "txtAmount").Text);
             Save(fromDayBook);
-            Assert.Equal("Finish", returned);
+            Assert.False(overlay.Visible);
         }
 
         [Fact]
@@ -271,14 +272,14 @@ namespace SyviRen.Tests
             TestApp.Exec("INSERT INTO tb_Ledger (ManualNo, SrNo, EntryType, EntryDate, AC_ID, DR, CR) VALUES (1, 2, 'Sale', #" + DateTime.Today.AddDays(-40).ToString("MM/dd/yyyy") + "#, 3, 500, 0)");
             TestApp.Exec("INSERT INTO tb_Ledger (ManualNo, SrNo, EntryType, EntryDate, AC_ID, DR, CR) VALUES (1, 1, 'Receipt', #" + Day + "#, 500, 0, 200)");
             TestApp.Exec("INSERT INTO tb_Ledger (ManualNo, SrNo, EntryType, EntryDate, AC_ID, DR, CR) VALUES (1, 2, 'Receipt', #" + Day + "#, 3, 200, 0)");
-            Func<Form, string> lines = f => string.Join(" | ", TestApp.Field<DataGridView>(f, "dataGridView1").Rows.Cast<DataGridViewRow>()
+            Func<Form, string> lines = f => string.Join(" | ", ((DataGridView)f.Controls.Find("dataGridView1", true)[0]).Rows.Cast<DataGridViewRow>()
                 .Select(r => r.Cells["Perticular"].Value + " " + r.Cells["DR"].Value + "/" + r.Cells["CR"].Value));
 
             frmCashBook cash = Open(new frmCashBook());
             Assert.Equal("Opening Balance 500/0 |  200/0 | Closing Balance : 700/0", lines(cash));
 
             frmLedger ledger = Open(new frmLedger());
-            TestApp.Field<ComboBox>(ledger, "cmbAccount").SelectedValue = 500L;
+            TestApp.Field<ComboBox>(ledger, "cmbAccount").SelectedValue = 500;
             TestApp.Dialogs(() => TestApp.Call(ledger, "button2_Click"));
             Assert.Equal("Opening Balance 600/0 |  0/200 | Closing Balance : 400/0", lines(ledger));
         }
