@@ -103,7 +103,7 @@ namespace SyviRen.Tests
             // and a value left over at the end is ignored.
             Query("INSERT INTO tb_Ledger (RefNo, AC_ID, DR, CR) VALUES (@a, ?, ff, @O)", "P1", "3", "12.50", 4m, "extra");
             DataTable dt = Query("SELECT RefNo, AC_ID, DR, CR FROM tb_Ledger WHERE RefNo = @tr_id", "p1", "unused");
-            Assert.Equal(new object[] { "P1", 3L, 12.5, 4.0 }, dt.Rows[0].ItemArray);
+            Assert.Equal(new object[] { "P1", 3, 12.5, 4.0 }, dt.Rows[0].ItemArray);
 
             Exception error = Assert.ThrowsAny<Exception>(() => Query("SELECT RefNo FROM tb_Ledger WHERE RefNo = @a AND AC_ID = @b", "P1"));
             Assert.Equal("System.Data.OleDb.OleDbException", error.GetType().FullName);
