@@ -4,10 +4,10 @@ namespace SyviRen
     {
         private void InitializeComponent()
         {
-            this.lblVoucherType.Text = "Day End Posting";
-            this.label3.Visible = false;
-            this.dateTimePicker1.Visible = false;
-            this.label2.Text = "Date";
+            this.lblTitle.Text = "Day End Posting";
+            this.pnlFrom.Visible = false;
+            this.lblTotal.Visible = false;
+            this.lblTo.Text = "Date";
             this.Name = "frmEndAlert";
             this.Text = "Day End Posting";
         }

@@ -10,15 +10,16 @@ namespace SyviRen
     /// the day (as the trial balance reckons them); debit and credit are the day's ledger rows on
     /// those accounts (money in and out); sale and purchase are the day's bill values.
     /// </summary>
-    public partial class frmEndAlert : frmRptBase
+    public partial class frmEndAlert : frmReportBase
     {
         public frmEndAlert()
         {
             InitializeComponent();
         }
 
-        protected override DataTable Report(DateTime from, DateTime to)
+        protected override DataTable GetData()
         {
+            DateTime to = ToDateEnd.AddDays(-1);
             DataTable before = frmTrialBalance.Balances(to.AddDays(-1));
             Func<string, decimal> opening = group => before.Rows.Cast<DataRow>().Where(r => r["Under"].ToString() == group).Sum(r => (decimal)r["Debit"] - (decimal)r["Credit"]);
             DataRow day = LedgerEntry.Query("SELECT SUM(l.DR), SUM(l.CR) FROM tb_Ledger l INNER JOIN tb_AcMaster a ON a.Ac_ID = l.AC_ID WHERE a.Under IN ('Cash-in-hand', 'Bank Accounts') AND l.EntryType <> 'Opening Balance' AND l.EntryDate >= ? AND l.EntryDate < ?", to, to.AddDays(1)).Rows[0];

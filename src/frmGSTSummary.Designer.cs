@@ -4,7 +4,7 @@ namespace SyviRen
     {
         private void InitializeComponent()
         {
-            this.lblVoucherType.Text = "GST Summary Report";
+            this.lblTitle.Text = "GST Summary Report";
             this.Name = "frmGSTSummary";
             this.Text = "GST Summary Report";
         }

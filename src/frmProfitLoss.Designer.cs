@@ -4,10 +4,10 @@ namespace SyviRen
     {
         private void InitializeComponent()
         {
-            this.lblVoucherType.Text = "Profit and Loss Account";
-            this.label3.Visible = false;
-            this.dateTimePicker1.Visible = false;
-            this.label2.Text = "As on";
+            this.lblTitle.Text = "Profit and Loss Account";
+            this.pnlFrom.Visible = false;
+            this.lblTotal.Visible = false;
+            this.lblTo.Text = "As on";
             this.Name = "frmProfitLoss";
             this.Text = "Profit and Loss Account";
         }

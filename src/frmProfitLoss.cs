@@ -13,7 +13,7 @@ namespace SyviRen
     /// stock and the profit or loss (Profit & Loss A/c), with debit for assets and credit for
     /// liabilities.
     /// </summary>
-    public partial class frmProfitLoss : frmRptBase
+    public partial class frmProfitLoss : frmReportBase
     {
         public bool isBalanceSheet = false;
         private Panel pnlContainer;
@@ -25,9 +25,10 @@ namespace SyviRen
             pnlContainer = pnlcontainer;
         }
 
-        protected override DataTable Report(DateTime from, DateTime to)
+        protected override DataTable GetData()
         {
-            lblVoucherType.Text = isBalanceSheet ? "Balance Sheet" : "Profit and Loss Account";
+            DateTime to = ToDateEnd.AddDays(-1);
+            lblTitle.Text = isBalanceSheet ? "Balance Sheet" : "Profit and Loss Account";
             DataTable balances = frmTrialBalance.Balances(to);
             decimal closing = frmTrialBalance.ClosingStock(to);
             DataTable dt = balances.Clone();

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
@@ -65,6 +66,19 @@ namespace SyviRen
             {
                 new frmMsgError("Error : " + ex.Message).ShowDialog();
             }
+        }
+
+        /// <summary>Appends a row whose first column reads label and which sums the named columns over rows.</summary>
+        protected static void AddTotal(DataTable dt, string label, IEnumerable<DataRow> rows, params string[] columns)
+        {
+            List<DataRow> list = rows.ToList();
+            DataRow total = dt.NewRow();
+            total[0] = label;
+            foreach (string column in columns.Where(dt.Columns.Contains))
+            {
+                total[column] = list.Sum(r => LedgerEntry.Amount(r[column].ToString()));
+            }
+            dt.Rows.Add(total);
         }
 
         /// <summary>

@@ -4,7 +4,8 @@ namespace SyviRen
     {
         private void InitializeComponent()
         {
-            this.lblVoucherType.Text = "GST Report";
+            this.lblTitle.Text = "GST Report";
+            this.lblTotal.Visible = false;
             this.Name = "frmRptGST";
             this.Text = "GST Report";
         }

@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Linq;
+using System.Windows.Forms;
 
 namespace SyviRen
 {
@@ -12,9 +13,10 @@ namespace SyviRen
     /// R1CDNR credit notes and sale returns to parties with a GSTIN; R2B2B purchases and R2CDNR
     /// debit notes and purchase returns from them. R1B2CS sums the lines (tb_trPerticular) of the
     /// other sales to buyers without a GSTIN by place of supply and rate. Any other type (the
-    /// GST summary) sums the sale and purchase lines by HSN and rate.
+    /// GST summary) sums the sale and purchase lines by HSN and rate. From starts at the 1st of
+    /// the month.
     /// </summary>
-    public partial class frmRptGST : frmRptBase
+    public partial class frmRptGST : frmReportBase
     {
         public string ReportType = "";
 
@@ -28,12 +30,19 @@ namespace SyviRen
         const string Large = "t.igst > 0 AND t.Gross_Amount > 100000";
         static readonly string[] Sums = { "Bill Value", "Taxable", "CGST", "SGST", "IGST" };
 
+        /// <summary>The heading; the menus name the section in it.</summary>
+        public Label lblVoucherType
+        {
+            get { return lblTitle; }
+        }
+
         public frmRptGST()
         {
             InitializeComponent();
+            dateTimePicker1.Value = DateTime.Today.AddDays(1 - DateTime.Today.Day);
         }
 
-        protected override DataTable Report(DateTime from, DateTime to)
+        protected override DataTable GetData()
         {
             string sql;
             switch (ReportType)
@@ -53,7 +62,7 @@ namespace SyviRen
             {
                 sql += " ORDER BY t.trDate, t.Tr_id";
             }
-            DataTable dt = LedgerEntry.Query(sql, from, to.AddDays(1));
+            DataTable dt = LedgerEntry.Query(sql, FromDate, ToDateEnd);
             if (dt.Columns.Contains("Type"))
             {
                 AddTotal(dt, "Total Sale", dt.Select("[Type] = 'Sale'"), Sums);

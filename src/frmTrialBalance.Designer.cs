@@ -4,10 +4,10 @@ namespace SyviRen
     {
         private void InitializeComponent()
         {
-            this.lblVoucherType.Text = "Trial Balance";
-            this.label3.Visible = false;
-            this.dateTimePicker1.Visible = false;
-            this.label2.Text = "As on";
+            this.lblTitle.Text = "Trial Balance";
+            this.pnlFrom.Visible = false;
+            this.lblTotal.Visible = false;
+            this.lblTo.Text = "As on";
             this.Name = "frmTrialBalance";
             this.Text = "Trial Balance";
         }

@@ -12,15 +12,16 @@ namespace SyviRen
     /// agree by stands as "Difference in Opening Balances", so the totals agree whenever every
     /// posting does.
     /// </summary>
-    public partial class frmTrialBalance : frmRptBase
+    public partial class frmTrialBalance : frmReportBase
     {
         public frmTrialBalance()
         {
             InitializeComponent();
         }
 
-        protected override DataTable Report(DateTime from, DateTime to)
+        protected override DataTable GetData()
         {
+            DateTime to = ToDateEnd.AddDays(-1);
             DataTable dt = Balances(to);
             AddTotal(dt, "Total", dt.Rows.Cast<DataRow>(), "Debit", "Credit");
             return dt;

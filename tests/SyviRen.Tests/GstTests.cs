@@ -12,7 +12,7 @@ namespace SyviRen.Tests
         static readonly string Yesterday = DateTime.Today.AddDays(-1).ToString("yyyy-MM-dd");
 
         /// <summary>Runs the screen's Show button (dates as the pickers start: today) and returns the grid's rows.</summary>
-        static DataTable Show(frmRptBase form)
+        static DataTable Show(frmReportBase form)
         {
             TestApp.Call(form, "button2_Click");
             return (DataTable)TestApp.Field<DataGridView>(form, "dataGridView1").DataSource;
