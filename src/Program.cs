@@ -30,7 +30,7 @@ namespace SyviRen
         {
             // The code reads and writes dates and amounts as an Indian Windows does (day first).
             CultureInfo.DefaultThreadCurrentCulture = Thread.CurrentThread.CurrentCulture = new CultureInfo("en-IN");
-            MonoGridFix.Apply();
+            MonoFixes.Apply();
             Dictionary<string, string> ini = File.ReadAllLines(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "app.ini"))
                 .Where(l => l.Contains("="))
                 .ToDictionary(l => l.Substring(0, l.IndexOf('=')).Trim(), l => l.Substring(l.IndexOf('=') + 1).Trim());
@@ -41,6 +41,11 @@ namespace SyviRen
             CommanFunctions.userName = ini["UserName"];
             CommanFunctions.DataBaseFileName = ini["Year"];
             CommanFunctions.DbFolderPath = dbFolder;
+            // The messaging API server stand-in (stubs/MessagingServer.cs), only when app.ini names it.
+            if (ini.TryGetValue("MessagingServer", out string messaging) && messaging != "")
+            {
+                MessagingServer.Start(messaging, ini["MessagingToken"], Path.Combine(dbFolder, "messages.log"));
+            }
 
             Directory.CreateDirectory(dbFolder);
             string schemaFolder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Database");

@@ -66,12 +66,19 @@ namespace SyviRen
             CommanFunctions cf = new CommanFunctions();
             if (CommanFunctions.messagingServer == "3" || CommanFunctions.messagingServer == "4")
             {
-                foreach (string mobile in mobiles)
+                try
                 {
-                    if (CommanFunctions.messagingServer == "3")
-                        cf.SendWhatsApp(message, mobile);
-                    else
-                        cf.ViaSendWhatsApp(message, mobile);
+                    foreach (string mobile in mobiles)
+                    {
+                        if (CommanFunctions.messagingServer == "3")
+                            cf.SendWhatsApp(message, mobile);
+                        else
+                            cf.ViaSendWhatsApp(message, mobile);
+                    }
+                }
+                catch (Exception ex)
+                {
+                    new frmMsgError("WhatsApp could not be opened: " + ex.Message).ShowDialog();
                 }
             }
             else if (CommanFunctions.MessagingEnabled == "Yes")

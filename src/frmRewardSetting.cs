@@ -25,7 +25,7 @@ namespace SyviRen
             rdbPercent.Checked = method == "1";
             rdbSlab.Checked = method == "2";
             rdbNone.Checked = !rdbPercent.Checked && !rdbSlab.Checked;
-            txtPercent.Text = cf.GetSingleValue("SELECT top 1 Percent from tb_reward_settings where category = 'Percent Wise' order by srno DESC");
+            txtPercent.Text = cf.GetSingleValue("SELECT top 1 [Percent] from tb_reward_settings where category = 'Percent Wise' order by srno DESC");
             foreach (DataRow dr in cf.fillcombobox("SELECT slabAmout, offerAmount from tb_reward_settings where category = 'Slab Wise' ORDER BY slabAmout").Rows)
             {
                 dgvSlabs.Rows.Add(dr["slabAmout"], dr["offerAmount"]);
@@ -64,7 +64,7 @@ namespace SyviRen
             string method = rdbPercent.Checked ? "1" : rdbSlab.Checked ? "2" : "0";
             cf.ExecuteParameterizedQuery("UPDATE tb_checkboxSale SET checked = @m WHERE srno = 1", new Dictionary<string, object> { { "@m", method } });
             cf.insertdata("DELETE FROM tb_reward_settings");
-            cf.ExecuteParameterizedQuery("INSERT INTO tb_reward_settings (category, Percent) VALUES ('Percent Wise', @p)", new Dictionary<string, object> { { "@p", percent } });
+            cf.ExecuteParameterizedQuery("INSERT INTO tb_reward_settings (category, [Percent]) VALUES ('Percent Wise', @p)", new Dictionary<string, object> { { "@p", percent } });
             foreach (double[] slab in slabs)
             {
                 cf.ExecuteParameterizedQuery("INSERT INTO tb_reward_settings (category, slabAmout, offerAmount) VALUES ('Slab Wise', @s, @o)", new Dictionary<string, object> { { "@s", slab[0] }, { "@o", slab[1] } });

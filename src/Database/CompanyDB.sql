@@ -22,6 +22,12 @@ CREATE TABLE tb_companyinfo (
 );
 
 -- Rows with Enabled = '0' disable the menu item subPageID (1-39) for userID.
+-- The users that frmUserMaster keeps; their rights are the tb_Rights rows of their userID.
+CREATE TABLE tb_Users (
+    userID    INT PRIMARY KEY,
+    userName  TEXT COLLATE NOCASE
+);
+
 CREATE TABLE tb_Rights (
     userID     INT,
     subPageID  INT,

@@ -447,7 +447,7 @@ INSERT INTO tb_checkboxSale (srno, checked) VALUES
     (4, '0');               -- add date of birth on the sale screen: '1' | '0'
 
 INSERT INTO tb_templates (srno, Server, category, msg, instance_id, access_token, enabled, api) VALUES
-    (1, '1', NULL,            NULL, NULL, NULL, NULL, NULL),  -- messaging server '1'..'4'
+    (1, '1', NULL,            NULL, NULL, NULL, NULL, 'http://127.0.0.1:8765/api/send'),  -- messaging server '1'..'4' and the send API (the stand-in)
     (2, NULL, 'Coupon Expiry', '',  '',   '',   'No', ''),    -- coupon expiry message
     (3, NULL, 'Sale Return',   '',  '',   '',   'No', '');    -- sale-return message
 

@@ -158,8 +158,8 @@ namespace SyviRen.Tests
         {
             string log = Path.Combine(folder, "messages.log");
             File.WriteAllText(log, "");
-            MessagingServer.Start("http://127.0.0.1:18765/", "token-1", log);
-            TestApp.Exec("UPDATE tb_templates SET api = 'http://127.0.0.1:18765/api/send', instance_id = 'inst-1', access_token = 'token-1' WHERE srno = 1");
+            MessagingServer.Start("http://127.0.0.1:8765/", "token-1", log);
+            TestApp.Exec("UPDATE tb_templates SET api = 'http://127.0.0.1:8765/api/send', instance_id = 'inst-1', access_token = 'token-1' WHERE srno = 1");
             return log;
         }
 
