@@ -253,6 +253,16 @@ namespace SyviRen.Tests
 
         static int PrintJobs() => Process.Start(new ProcessStartInfo("lpstat", "-W all -o PDF") { RedirectStandardOutput = true, UseShellExecute = false }).StandardOutput.ReadToEnd().Split('\n').Count(l => l.Trim() != "");
 
+        /// <summary>The job count once CUPS has taken the expected jobs, waiting up to ten seconds.</summary>
+        static int PrintJobs(int expected)
+        {
+            for (int i = 0; i < 100 && PrintJobs() < expected; i++)
+            {
+                System.Threading.Thread.Sleep(100);
+            }
+            return PrintJobs();
+        }
+
         [Fact]
         public void PrintBillAndBarcodeLabels_GoToThePdfPrinter()
         {
@@ -280,7 +290,7 @@ namespace SyviRen.Tests
                 }
             });
             Assert.Null(error);
-            Assert.Equal(jobs + 2, PrintJobs());
+            Assert.Equal(jobs + 2, PrintJobs(jobs + 2));
 
             Reopen(frm);
             TestApp.Dialogs(() => TestApp.Call(frm, "button9_Click"), f =>
@@ -289,7 +299,7 @@ namespace SyviRen.Tests
                 f.Close();
             });
             Assert.Null(error);
-            Assert.Equal(jobs + 3, PrintJobs());
+            Assert.Equal(jobs + 3, PrintJobs(jobs + 3));
         }
 
         [Fact]

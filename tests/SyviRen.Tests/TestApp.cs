@@ -74,12 +74,14 @@ namespace SyviRen.Tests
         {
             List<string> texts = new List<string>();
             HashSet<Form> seen = new HashSet<Form>();
+            FieldInfo shown = typeof(Form).GetField("shown_raised", BindingFlags.Instance | BindingFlags.NonPublic);
             Timer timer = new Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
                 foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
                 {
-                    if (!f.Modal || !f.Visible || seen.Contains(f))
+                    // A dialog is handled once its Load and Shown have run.
+                    if (!f.Modal || !f.Visible || seen.Contains(f) || !(bool)shown.GetValue(f))
                     {
                         continue;
                     }
