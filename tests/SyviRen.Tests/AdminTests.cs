@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
@@ -182,6 +183,37 @@ namespace SyviRen.Tests
             TestApp.Field<TextBox>(bulk, "txtMessage").Text = "Sale today";
             Assert.Contains("Messaging feature is not active for this License", TestApp.Dialogs(() => TestApp.Call(bulk, "btnSend_Click")));
             Assert.Equal("", File.ReadAllText(log));
+        }
+
+        [Fact]
+        public void BulkMessagesWithServerThreeHandOneLinkPerCustomerToTheDesktop()
+        {
+            string folder = TestApp.Fresh();
+            TestApp.Exec("INSERT INTO tb_AcMaster (Ac_ID, sub_Acc_ID, Account_Name, Under, Area, Mobile) VALUES (40, 1, 'Asha', 'Sundry Debtors', 'North', '9876543210')");
+            TestApp.Exec("INSERT INTO tb_AcMaster (Ac_ID, sub_Acc_ID, Account_Name, Under, Area, Mobile) VALUES (41, 2, 'Ravi', 'Sundry Debtors', 'North', '9876500000')");
+            // The desktop's host: an xdg-open that records the links it is handed.
+            string links = Path.Combine(folder, "links.txt"), host = Path.Combine(folder, "xdg-open");
+            File.WriteAllText(host, "#!/bin/sh\necho \"$1\" >> " + links + "\n");
+            Process.Start("chmod", "+x " + host).WaitForExit();
+            string path = Environment.GetEnvironmentVariable("PATH");
+            Environment.SetEnvironmentVariable("PATH", folder + ":" + path);
+            try
+            {
+                CommanFunctions.messagingServer = "3";
+                frmBulkMessages bulk = new frmBulkMessages();
+                TestApp.Call(bulk, "btnShow_Click");
+                TestApp.Field<TextBox>(bulk, "txtMessage").Text = "Sale today";
+                Assert.Empty(TestApp.Dialogs(() => TestApp.Call(bulk, "btnSend_Click")));
+                for (int i = 0; i < 100 && (!File.Exists(links) || File.ReadAllLines(links).Length < 2); i++)
+                {
+                    System.Threading.Thread.Sleep(50);
+                }
+                Assert.Equal(new[] { "https://wa.me/919876543210?text=Sale%20today", "https://wa.me/919876500000?text=Sale%20today" }, File.ReadAllLines(links).OrderByDescending(l => l));
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("PATH", path);
+            }
         }
 
         [Fact]

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Diagnostics;
 using System.Drawing;
+using System.Drawing.Printing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -295,7 +296,13 @@ namespace SyviRen.Tests
             Reopen(frm);
             TestApp.Dialogs(() => TestApp.Call(frm, "button9_Click"), f =>
             {
-                try { ((PrintPreviewDialog)f).Document.Print(); } catch (Exception ex) { error = ex; }
+                try
+                {
+                    PrintDocument document = ((PrintPreviewDialog)f).Document;
+                    document.PrintController = new StandardPrintController();
+                    document.Print();
+                }
+                catch (Exception ex) { error = ex; }
                 f.Close();
             });
             Assert.Null(error);

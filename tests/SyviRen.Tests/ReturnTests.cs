@@ -394,5 +394,39 @@ namespace SyviRen.Tests
             Assert.Contains("200", reply.Text);
             Assert.Contains("{\"status\":\"sent\"}", reply.Text);
         }
+    
+        [Fact]
+        public void SaleReturnUpdateSendsItsMessageThroughTheMessagingServer()
+        {
+            string folder = TestApp.Fresh();
+            SeedSale();
+            SaveSaleReturn();
+            string log = Path.Combine(folder, "Data", "messages.log");
+            CommanFunctions.messagingServer = "1";
+            TestApp.Exec("UPDATE tb_templates SET msg = 'Return noted', enabled = 'Yes', access_token = 'local-token' WHERE srno = 3");
+
+            frmSaleReturn f = ReopenSaleReturn();
+            ChangeSaleQty(f, "2");
+            TestApp.Dialogs(() => { TestApp.Call(f, "button1_Click"); Pump(() => File.Exists(log)); });
+            f.Close();
+            Assert.Equal("919876543210\tReturn noted" + Environment.NewLine, File.ReadAllText(log));
+
+            TestApp.Exec("UPDATE tb_templates SET access_token = 'wrong' WHERE srno = 3");
+            f = ReopenSaleReturn();
+            bool answered = false;
+            var shown = TestApp.Dialogs(() => { TestApp.Call(f, "button1_Click"); Pump(() => answered); }, d => { answered |= d.GetType().Name == "MessageBoxForm"; TestApp.Answer(d); });
+            f.Close();
+            Assert.Contains(shown, t => t.StartsWith("Failed: Unauthorized"));
+        }
+
+        /// <summary>Lets the screen's awaited send run on this (window) thread until done, for ten seconds at most.</summary>
+        static void Pump(Func<bool> done)
+        {
+            for (int i = 0; i < 1000 && !done(); i++)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(10);
+            }
+        }
     }
 }

@@ -66,54 +66,71 @@ namespace SyviRen.Tests
             return (T)target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).GetValue(target);
         }
 
+        static Action<Form> handler;
+        static List<string> texts;
+        static bool patched;
+        static readonly FieldInfo ShownRaised = typeof(Form).GetField("shown_raised", BindingFlags.Instance | BindingFlags.NonPublic);
+
         /// <summary>
-        /// Runs act; each modal dialog it opens is handed to onDialog, or else answered yes/OK.
-        /// Returns the texts the dialogs showed.
+        /// Runs act; each modal dialog it opens (ShowDialog, MessageBox, common dialogs) is shown
+        /// without a modal loop, its Load and Shown run, then it is handed to onDialog, or else
+        /// answered yes/OK; ShowDialog returns the DialogResult it then has. Returns the texts the
+        /// dialogs showed.
         /// </summary>
         public static List<string> Dialogs(Action act, Action<Form> onDialog = null)
         {
-            List<string> texts = new List<string>();
-            HashSet<Form> seen = new HashSet<Form>();
-            FieldInfo shown = typeof(Form).GetField("shown_raised", BindingFlags.Instance | BindingFlags.NonPublic);
-            Timer timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
+            if (!patched)
             {
-                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
-                {
-                    // A dialog is handled once its Load and Shown have run.
-                    if (!f.Modal || !f.Visible || seen.Contains(f) || !(bool)shown.GetValue(f))
-                    {
-                        continue;
-                    }
-                    seen.Add(f);
-                    texts.Add(TextOf(f));
-                    if (onDialog != null)
-                    {
-                        onDialog(f);
-                    }
-                    else
-                    {
-                        Answer(f);
-                    }
-                }
-            };
-            timer.Start();
+                patched = true;
+                new HarmonyLib.Harmony("SyviRen.Tests").Patch(typeof(Form).GetMethod("ShowDialog", new[] { typeof(IWin32Window) }),
+                    prefix: new HarmonyLib.HarmonyMethod(typeof(TestApp).GetMethod(nameof(ShowDialog), BindingFlags.Static | BindingFlags.NonPublic)));
+            }
+            Action<Form> outerHandler = handler;
+            List<string> outerTexts = texts;
+            handler = onDialog ?? Answer;
+            texts = new List<string>();
             try
             {
                 act();
+                return texts;
             }
             finally
             {
-                timer.Stop();
-                timer.Dispose();
+                handler = outerHandler;
+                texts = outerTexts;
             }
-            return texts;
         }
 
-        /// <summary>Answers a dialog yes/OK: the Yes or OK button where it has one, else DialogResult.OK.</summary>
+        static bool ShowDialog(Form __instance, ref DialogResult __result)
+        {
+            if (handler == null)
+            {
+                return true;
+            }
+            Form f = __instance;
+            List<string> shown = texts;
+            f.DialogResult = DialogResult.None;
+            f.Show();
+            for (int i = 0; i < 100 && !(bool)ShownRaised.GetValue(f); i++)
+            {
+                Application.DoEvents();
+            }
+            Application.DoEvents();
+            shown.Add(TextOf(f));
+            handler(f);
+            Application.DoEvents();
+            __result = f.DialogResult;
+            if (!f.IsDisposed)
+            {
+                f.Hide();
+            }
+            return false;
+        }
+
+        /// <summary>Answers a dialog yes/OK: its Yes, OK or accept button where it has one, else DialogResult.OK.</summary>
         public static void Answer(Form f)
         {
-            Control yes = f.Controls.Find("btnYes", true).FirstOrDefault() ?? f.Controls.Find("btnOk", true).FirstOrDefault();
+            Control yes = f.Controls.Find("btnYes", true).FirstOrDefault() ?? f.Controls.Find("btnOk", true).FirstOrDefault() ?? f.AcceptButton as Control;
             if (yes is Button button)
             {
                 button.PerformClick();
