@@ -17,7 +17,8 @@ namespace SyviRen
 
         private void frmBirthDateReminder_Load(object sender, EventArgs e)
         {
-            dataGridView1.DataSource = cf.fillcombobox("SELECT AC_ID,Account_Name as Customer_Name,Mobile,Area from tb_AcMaster where FORMAT(Date_of_Birth,'MM/dd') = '" + DateTime.Now.ToString("MM/dd") + "'");
+            dataGridView1.DataSource = cf.ExecuteParameterizedQuery("SELECT AC_ID,Account_Name as Customer_Name,Mobile,Area from tb_AcMaster where FORMAT(Date_of_Birth,'MM/dd') = ?",
+                new System.Collections.Generic.Dictionary<string, object> { { "@today", DateTime.Now.ToString("MM/dd") } });
         }
 
         private void btnClose_Click(object sender, EventArgs e)

@@ -8,7 +8,7 @@ using System.Windows.Forms;
 using SyviRen;
 using Xunit;
 
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
+[assembly: CollectionBehavior(DisableTestParallelization = true, MaxParallelThreads = 1)]
 
 namespace SyviRen.Tests
 {
