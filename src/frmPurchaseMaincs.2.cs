@@ -151,7 +151,6 @@ namespace SyviRen
                     endcaluculate();
 
 
-                    txtChargeGst.Text = txtChargePercent.Text = txtchargeAmt.Text = txtchargeGStPercent.Text = String.Empty;
 
                 }
                 #endregion
@@ -208,7 +207,6 @@ namespace SyviRen
                     endcaluculate();
 
 
-                    txtChargeGst.Text = txtChargePercent.Text = txtchargeAmt.Text = txtchargeGStPercent.Text = String.Empty;
                 }
                 #endregion
 
@@ -261,7 +259,6 @@ namespace SyviRen
                     endcaluculate();
 
 
-                    txtChargeGst.Text = txtChargePercent.Text = txtchargeAmt.Text = txtchargeGStPercent.Text = String.Empty;
                 }
                 #endregion
 
@@ -285,14 +282,14 @@ namespace SyviRen
                         string amt = "";
                         if (cbplusMinus.Text == "+ Plus")
                         {
-                            amt = Convert.ToDouble(txtchargeAmt.Text).ToString("F2");
+                            amt = Convert.ToDouble(txtChargeGst.Text).ToString("F2");
                         }
                         else
                         {
-                            amt = "-" + Convert.ToDouble(txtchargeAmt.Text).ToString("F2");
+                            amt = "-" + Convert.ToDouble(txtChargeGst.Text).ToString("F2");
                         }
 
-                        dtGst.Rows.Add(srNo, igst, amtplus, "0", 0, "0", 0, txtchargeGStPercent, amt, amt);
+                        dtGst.Rows.Add(srNo, igst, amtplus, "0", 0, "0", 0, txtchargeGStPercent.Text, amt, amt);
                     }
                     else
                     {
@@ -306,11 +303,11 @@ namespace SyviRen
                         string amt = "";
                         if (cbplusMinus.Text == "+ Plus")
                         {
-                            amt = Convert.ToDouble(txtchargeAmt.Text).ToString("F2");
+                            amt = Convert.ToDouble(txtChargeGst.Text).ToString("F2");
                         }
                         else
                         {
-                            amt = "-" + Convert.ToDouble(txtchargeAmt.Text).ToString("F2");
+                            amt = "-" + Convert.ToDouble(txtChargeGst.Text).ToString("F2");
                         }
 
                         double amtt = double.Parse(amt) / 2;
@@ -321,6 +318,8 @@ namespace SyviRen
 
                 }
                 #endregion
+
+                txtChargeGst.Text = txtChargePercent.Text = txtchargeAmt.Text = txtchargeGStPercent.Text = String.Empty;
 
                 button5.Focus();
                 pnlchargeContainer.Visible = false;

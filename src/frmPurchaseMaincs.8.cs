@@ -258,10 +258,10 @@ namespace SyviRen
                 for (int i = 0; i < searchGrid.Rows.Count; i++)
                 {
                     string itemDetails = searchGrid.Rows[i].Cells["Column3"].Value.ToString();
-                    // Column3 must hold at least three hyphen-separated parts, because indexes 0
-                    // and 2 are read. Fewer parts throw IndexOutOfRangeException, and a hyphen
-                    // inside the item name shifts every later field. For "A-B-C-D-E" the name is
-                    // "A" and the brand "C"; the size is the line's size in perticularDt.
+                    // Column3 must hold at least six hyphen-separated parts, because indexes 0, 2
+                    // and 5 are read. Fewer parts throw IndexOutOfRangeException, and a hyphen
+                    // inside the item name shifts every later field. For "A-B-C-D-E-F" the name is
+                    // "A", the brand "C" and the size "F".
                     string[] itemParts = itemDetails.Split('-');
 
                     startY = startY + 15;
@@ -272,7 +272,7 @@ namespace SyviRen
                     startX = startX + 100;
                     e.Graphics.DrawString(itemParts[2], new Font("Arial", 7, FontStyle.Bold), brush1, new PointF(startX, startY));
                     startX = startX + 80;
-                    e.Graphics.DrawString(perticularDt.Rows[i]["size"].ToString(), new Font("Arial", 7, FontStyle.Bold), brush1, new PointF(startX, startY));
+                    e.Graphics.DrawString(itemParts[5], new Font("Arial", 7, FontStyle.Bold), brush1, new PointF(startX, startY));
                     startX = startX + 60;
                     e.Graphics.DrawString(searchGrid.Rows[i].Cells["color"].Value.ToString(), new Font("Arial", 7, FontStyle.Bold), brush1, new PointF(startX, startY));
                     startX = startX + 60;
@@ -303,7 +303,7 @@ namespace SyviRen
                     startY = startY + 10;
                     startX = 5;
 
-                    e.Graphics.DrawString("Brand: " + itemParts[2] + ", Size: " + perticularDt.Rows[i]["size"], new Font("Arial", 7, FontStyle.Regular), brush1, new PointF(startX, startY));
+                    e.Graphics.DrawString("Brand: " + itemParts[2] + ", Size: " + itemParts[5], new Font("Arial", 7, FontStyle.Regular), brush1, new PointF(startX, startY));
 
                 }
 

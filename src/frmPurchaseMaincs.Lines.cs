@@ -173,7 +173,7 @@ namespace SyviRen
         private void ResetAll()
         {
             ifResetMOde = true;
-            cbDescription.Text = txtqty.Text = txtPrate.Text = txtMargin.Text = txtMarginAMt.Text = txtMRP.Text = string.Empty;
+            cbDescription.Text = txtSize.Text = txtqty.Text = txtPrate.Text = txtMargin.Text = txtMarginAMt.Text = txtMRP.Text = string.Empty;
             txtDisOnMrp.Text = txtSellRate.Text = txtratePerpc.Text = txtDisc1.Text = txtDisc1amt.Text = txtGst.Text = deletedBox.Text = string.Empty;
             lblitemGst.Text = lblitemTaxable.Text = lblitemPayble.Text = "0";
             ifResetMOde = false;
@@ -275,14 +275,16 @@ namespace SyviRen
             // item_id is the id of the item name (the first part of the description).
             DataTable dtItem = cf.ExecuteParameterizedQuery("SELECT _id FROM tb_item_names WHERE item_name = @name", new Dictionary<string, object> { { "@name", cbDescription.Text.Split('-')[0] } });
             string itemId = dtItem.Rows.Count > 0 ? dtItem.Rows[0][0].ToString() : "0";
+            // The size is the description's sixth part (Item-Fit-Brand-Category-Design-Size), as the prints read it.
+            string description = cbDescription.Text + "-" + txtSize.Text;
 
             perticularDt.Rows.Add(new object[] {
-                srNo.ToString(), itemId, cbDescription.Text, "", "",
+                srNo.ToString(), itemId, description, "", txtSize.Text,
                 "", rate.ToString(), qty.ToString(), subTotal.ToString(), disPer.ToString(), disAmt, taxable,
                 halfPer.ToString(), halfAmt, halfPer.ToString(), halfAmt.ToString(), IsIgst ? gstPer.ToString() : "0", IsIgst ? gstAmt : 0, gstAmt, (taxable + gstAmt).ToString(), mrp.ToString(), disOnMrp.ToString(), sellRate.ToString(),
                 "", ""
             });
-            searchGrid.Rows.Add(new object[] { srNo.ToString(), itemId, cbDescription.Text, "", qty.ToString(), rate.ToString(), disPer.ToString(), disAmt.ToString(), gstPer.ToString(), taxable.ToString(), gstAmt.ToString(), (taxable + gstAmt).ToString() });
+            searchGrid.Rows.Add(new object[] { srNo.ToString(), itemId, description, "", qty.ToString(), rate.ToString(), disPer.ToString(), disAmt.ToString(), gstPer.ToString(), taxable.ToString(), gstAmt.ToString(), (taxable + gstAmt).ToString() });
             CalculateAndDisplaySum();
             ResetAll();
             cbDescription.Focus();

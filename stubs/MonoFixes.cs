@@ -4,7 +4,10 @@
 //   miss the row just added: Add fills the row before adding it.
 // - Mono's shell execute does not hand a link (wa.me, whatsapp://) to the desktop: a link opened
 //   through Process.Start goes to xdg-open, the desktop's host.
+// - Mono's PrintPreviewDialog Print button only writes "do print here" to the console, where .NET
+//   Framework prints the previewed document: it prints the dialog's Document on the printer.
 using System.Diagnostics;
+using System.Drawing.Printing;
 using System.Reflection;
 using System.Windows.Forms;
 using HarmonyLib;
@@ -26,6 +29,30 @@ namespace SyviRen
                 prefix: new HarmonyMethod(typeof(MonoFixes).GetMethod(nameof(AddWithValues), BindingFlags.Static | BindingFlags.NonPublic)));
             new Harmony("SyviRen.MonoFixes").Patch(typeof(Process).GetMethod("Start", System.Type.EmptyTypes),
                 prefix: new HarmonyMethod(typeof(MonoFixes).GetMethod(nameof(OpenLink), BindingFlags.Static | BindingFlags.NonPublic)));
+            new Harmony("SyviRen.MonoFixes").Patch(typeof(PrintPreviewDialog).GetMethod("OnClickToolBarButton", BindingFlags.Instance | BindingFlags.NonPublic),
+                prefix: new HarmonyMethod(typeof(MonoFixes).GetMethod(nameof(PrintFromPreview), BindingFlags.Static | BindingFlags.NonPublic)));
+        }
+
+        // The preview leaves its own controller on the document; the print goes through the
+        // standard one, and the preview's is put back as .NET does.
+        static bool PrintFromPreview(PrintPreviewDialog __instance, ToolBarButtonClickEventArgs e)
+        {
+            PrintDocument document = __instance.Document;
+            if (!(e.Button.Tag is int tag) || tag != 0 || document == null)
+            {
+                return true;
+            }
+            PrintController preview = document.PrintController;
+            document.PrintController = new StandardPrintController();
+            try
+            {
+                document.Print();
+            }
+            finally
+            {
+                document.PrintController = preview;
+            }
+            return false;
         }
 
         static void OpenLink(Process __instance)

@@ -39,9 +39,10 @@ namespace SyviRen.Tests
             TestApp.Call(frm, "gridSupplier_CellDoubleClick", null, new DataGridViewCellEventArgs(2, 0));
         }
 
-        static void AddLine(frmPurchaseMaincs frm, string description, string qty, string rate, string disc, string gst)
+        static void AddLine(frmPurchaseMaincs frm, string description, string qty, string rate, string disc, string gst, string size = "M")
         {
             Set(frm, "cbDescription", description);
+            Set(frm, "txtSize", size);
             Set(frm, "txtqty", qty);
             Set(frm, "txtPrate", rate);
             Set(frm, "txtDisc1", disc);
@@ -64,7 +65,7 @@ namespace SyviRen.Tests
             TestApp.Call(frm, "button3_Click");
             Assert.Equal("Shirt-Slim-Zara-Men-D12", Text(frm, "cbDescription"));
             AddLine(frm, Text(frm, "cbDescription"), "10", "200", "10", "5");
-            AddLine(frm, "Jeans-Regular-Levis-Men-D1", "5", "99.9", "", "12");
+            AddLine(frm, "Jeans-Regular-Levis-Men-D1", "5", "99.9", "", "12", "32");
 
             TestApp.Call(frm, "button5_Click");
             ComboBox account = F<ComboBox>(frm, "cbTaxAcc");
@@ -141,7 +142,8 @@ namespace SyviRen.Tests
             DataRow tax = TestApp.Sql("SELECT * FROM tb_trTaxes WHERE tr_id = '1'").Rows.Cast<DataRow>().Single();
             Assert.Equal(new object[] { 101m, 100m, 9m, 18m }, new object[] { Num(tax["ac_id"]), Num(tax["amt"]), Num(tax["cgst_per"]), Num(tax["totalGst"]) });
             Assert.Equal(new[] { 10m, 5m }, TestApp.Sql("SELECT quantity FROM tb_Stocks WHERE trID = 1 ORDER BY sub_stock_id").Rows.Cast<DataRow>().Select(r => Num(r[0])));
-            Assert.Equal(2, TestApp.Sql("SELECT * FROM tb_stock_summary WHERE trNO = 1 AND trType = 'Purchase'").Rows.Count);
+            Assert.Equal(new[] { "M", "32" }, TestApp.Sql("SELECT size FROM tb_stock_summary WHERE trNO = 1 AND trType = 'Purchase' ORDER BY sub_stock_id").Rows.Cast<DataRow>().Select(r => r[0].ToString()));
+            Assert.Equal("Jeans-Regular-Levis-Men-D1-32", TestApp.Sql("SELECT item_description FROM tb_trPerticular WHERE sub_stock_id = 2").Rows[0][0]);
             Assert.Equal(1000m, Num(TestApp.Sql("SELECT amount FROM tb_paymentMode WHERE tr_id = 1 AND ac_id = 3").Rows[0][0]));
 
             DataTable ledger = TestApp.Sql("SELECT AC_ID, DR, CR FROM tb_Ledger WHERE trNo = 1");
@@ -149,7 +151,9 @@ namespace SyviRen.Tests
             Assert.Equal(2567m, sum(100, "CR"));
             Assert.Equal(1000m, sum(100, "DR"));
             Assert.Equal(1000m, sum(3, "CR"));
-            Assert.Equal(74.97m, sum(12, "DR"));
+            Assert.Equal(new[] { 83.97m, 83.97m, 0m }, new[] { Num(tr["cgst"]), Num(tr["sgst"]), Num(tr["igst"]) });
+            Assert.Equal(83.97m, sum(12, "DR"));
+            Assert.Equal(83.97m, sum(13, "DR"));
             Assert.Equal(-0.44m, sum(20, "DR"));
             Assert.Equal(2399.5m, sum(6, "DR"));
             Assert.Equal(200m, sum(29, "CR"));
@@ -189,7 +193,7 @@ namespace SyviRen.Tests
 
             Assert.Equal(1, TestApp.Sql("SELECT * FROM tb_transactions").Rows.Count);
             DataTable lines = TestApp.Sql("SELECT item_description, quantity FROM tb_trPerticular WHERE tr_no = 1 ORDER BY sub_stock_id");
-            Assert.Equal(new[] { "Shirt-Slim-Zara-Men-D12", "Belt-Free-Woodland-Men-B2" }, lines.Rows.Cast<DataRow>().Select(r => r[0].ToString()));
+            Assert.Equal(new[] { "Shirt-Slim-Zara-Men-D12-M", "Belt-Free-Woodland-Men-B2-M" }, lines.Rows.Cast<DataRow>().Select(r => r[0].ToString()));
             Assert.Equal(new[] { 10m, 0m, 4m }, TestApp.Sql("SELECT quantity FROM tb_Stocks ORDER BY sub_stock_id").Rows.Cast<DataRow>().Select(r => Num(r[0])));
             Assert.Equal(2, TestApp.Sql("SELECT * FROM tb_stock_summary WHERE trNO = 1").Rows.Count);
             Assert.Equal("Save", Text(frm, "button8"));
@@ -248,7 +252,7 @@ namespace SyviRen.Tests
 
             Reopen(frm);
             DataGridView grid = F<DataGridView>(frm, "searchGrid");
-            Assert.Equal("Cap-Free-Puma-Men-C1", grid.Rows.Cast<DataGridViewRow>().Single().Cells["Column3"].Value);
+            Assert.Equal("Cap-Free-Puma-Men-C1-M", grid.Rows.Cast<DataGridViewRow>().Single().Cells["Column3"].Value);
             Assert.Equal(450m, Num(Text(frm, "lblTotalAmt")));
         }
 
@@ -293,20 +297,26 @@ namespace SyviRen.Tests
             Assert.Null(error);
             Assert.Equal(jobs + 2, PrintJobs(jobs + 2));
 
+            // The bill's Print, then Print in its preview.
             Reopen(frm);
             TestApp.Dialogs(() => TestApp.Call(frm, "button9_Click"), f =>
             {
-                try
-                {
-                    PrintDocument document = ((PrintPreviewDialog)f).Document;
-                    document.PrintController = new StandardPrintController();
-                    document.Print();
-                }
-                catch (Exception ex) { error = ex; }
+                ToolBar bar = f.Controls.OfType<ToolBar>().Single();
+                try { TestApp.Call(bar, "OnButtonClick", new ToolBarButtonClickEventArgs(bar.Buttons[0])); } catch (Exception ex) { error = ex; }
                 f.Close();
             });
             Assert.Null(error);
             Assert.Equal(jobs + 3, PrintJobs(jobs + 3));
+
+            // Barcode Master: batch 1/2, 3 labels.
+            fmStockLabel labels = new fmStockLabel();
+            TestApp.Dialogs(() => labels.Show());
+            Set(labels, "txtBarcode", "1/2");
+            TestApp.Call(labels, "button1_Click");
+            TestApp.Call(labels, "Pb_Click", F<FlowLayoutPanel>(labels, "flowLayoutPanel1").Controls[0], EventArgs.Empty);
+            Set(labels, "txtNoPrints", "3");
+            TestApp.Dialogs(() => TestApp.Call(labels, "button2_Click"));
+            Assert.Equal(jobs + 4, PrintJobs(jobs + 4));
         }
 
         [Fact]
@@ -320,16 +330,25 @@ namespace SyviRen.Tests
         }
 
         [Fact]
-        public void IgstSupplier_PutsTheWholeGstOnIgst()
+        public void IgstSupplierAndCharge_PutTheWholeGstOnIgst()
         {
             frmPurchaseMaincs frm = Open();
             ChooseSupplier(frm);
             F<CheckBox>(frm, "checkBox3").Checked = true;
             AddLine(frm, "Shirt-Slim-Zara-Men-D12", "2", "500", "", "12");
+            // Freight 100 with IGST 18 on the charge.
+            TestApp.Call(frm, "button5_Click");
+            F<ComboBox>(frm, "cbTaxAcc").SelectedValue = 101;
+            F<CheckBox>(frm, "checkBox2").Checked = true;
+            Set(frm, "txtchargeAmt", "100");
+            Set(frm, "txtchargeGStPercent", "18");
+            Set(frm, "txtChargeGst", "18");
+            TestApp.Call(frm, "button2_Click");
             Save(frm);
             Assert.Equal(new object[] { 0m, 120m, 12m }, TestApp.Sql("SELECT cgst_amt, igst_amt, igst_per FROM tb_trPerticular").Rows[0].ItemArray.Select(Num).Cast<object>().ToArray());
             Assert.Equal("IGST", TestApp.Sql("SELECT gst_type FROM tb_stock_summary").Rows[0][0]);
-            Assert.Equal(120m, Num(TestApp.Sql("SELECT DR FROM tb_Ledger WHERE AC_ID = 11").Rows[0][0]));
+            Assert.Equal(new[] { 0m, 138m }, TestApp.Sql("SELECT cgst, igst FROM tb_transactions").Rows[0].ItemArray.Select(Num));
+            Assert.Equal(138m, Num(TestApp.Sql("SELECT DR FROM tb_Ledger WHERE AC_ID = 11").Rows[0][0]));
         }
 
         [Fact]
