@@ -13,6 +13,7 @@ namespace SyviRen
     {
         string voucherType = "Journal";
         CommanFunctions cf = new CommanFunctions();
+        DataTable accounts;
 
         public FrmJournalEntry()
         {
@@ -21,9 +22,13 @@ namespace SyviRen
 
         private void FrmJournalEntry_Load(object sender, EventArgs e)
         {
-            colAccount.DataSource = cf.fillcombobox("SELECT Ac_ID,Account_Name from tb_AcMaster ORDER BY Account_Name");
-            colAccount.ValueMember = "Ac_ID";
-            colAccount.DisplayMember = "Account_Name";
+            // The cells list the names (Mono's combo cell does not turn a DataSource pick into its
+            // ValueMember); the save and the reopen turn name and Ac_ID into each other.
+            accounts = cf.fillcombobox("SELECT Ac_ID,Account_Name from tb_AcMaster ORDER BY Account_Name");
+            foreach (DataRow dr in accounts.Rows)
+            {
+                colAccount.Items.Add(dr["Account_Name"].ToString());
+            }
             NewVoucher();
         }
 
@@ -72,12 +77,13 @@ namespace SyviRen
                 decimal cr = LedgerEntry.Amount(Convert.ToString(row.Cells[colCredit.Index].Value));
                 if (dr != 0 || cr != 0)
                 {
-                    if (row.Cells[colAccount.Index].Value == null)
+                    int account = colAccount.Items.IndexOf(Convert.ToString(row.Cells[colAccount.Index].Value));
+                    if (account < 0)
                     {
                         new frmMsgError("Please select the account of every line").ShowDialog();
                         return;
                     }
-                    lines.Add(new object[] { row.Cells[colAccount.Index].Value, dr, cr, txtNaration.Text });
+                    lines.Add(new object[] { accounts.Rows[account]["Ac_ID"], dr, cr, txtNaration.Text });
                 }
             }
             if (LedgerEntry.Run(LedgerEntry.Statements(voucherType, txtvoucherNo.Text, dateTimePicker2.Value, txtvoucherNo.Text, lines)))
@@ -103,7 +109,7 @@ namespace SyviRen
                     dataGridView1.Rows.Clear();
                     foreach (DataRow dr in dt.Rows)
                     {
-                        dataGridView1.Rows.Add(dr["AC_ID"], dr["DR"], dr["CR"]);
+                        dataGridView1.Rows.Add(LedgerEntry.AccountName(dr["AC_ID"].ToString()), dr["DR"], dr["CR"]);
                     }
                     ShowTotals();
                 }

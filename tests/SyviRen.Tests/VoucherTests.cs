@@ -18,9 +18,9 @@ namespace SyviRen.Tests
         static void FreshWithAccounts()
         {
             TestApp.Fresh();
-            TestApp.Exec("INSERT INTO tb_AcMaster (Ac_ID, sub_Acc_ID, Account_Name, Under, Opening_Balance, CRDR) VALUES (500, 1, 'Ravi', 'Sundry Debtors', 0, 'Dr')");
+            TestApp.Exec("INSERT INTO tb_AcMaster (Ac_ID, sub_Acc_ID, Account_Name, Under, Opening_Balance, CRDR) VALUES (500, 1, 'Ravi Traders', 'Sundry Debtors', 0, 'Dr')");
             TestApp.Exec("INSERT INTO tb_AcMaster (Ac_ID, sub_Acc_ID, Account_Name, Under, Opening_Balance, CRDR) VALUES (501, 1, 'SBI', 'Bank Accounts', 0, 'Dr')");
-            TestApp.Exec("INSERT INTO tb_AcMaster (Ac_ID, sub_Acc_ID, Account_Name, Under, Opening_Balance, CRDR) VALUES (502, 1, 'Tea', 'Indirect Expenses', 0, 'Dr')");
+            TestApp.Exec("INSERT INTO tb_AcMaster (Ac_ID, sub_Acc_ID, Account_Name, Under, Opening_Balance, CRDR) VALUES (502, 1, 'Tea and Snacks', 'Indirect Expenses', 0, 'Dr')");
         }
 
         static T Open<T>(T form) where T : Form
@@ -119,7 +119,7 @@ namespace SyviRen.Tests
             Save(receipt);
 
             Reopen(receipt, "1");
-            Assert.Equal("Ravi", TestApp.Field<TextBox>(receipt, "txtAccName").Text);
+            Assert.Equal("Ravi Traders", TestApp.Field<TextBox>(receipt, "txtAccName").Text);
             Assert.Equal("250", TestApp.Field<TextBox>(receipt, "txtAmount").Text);
             Assert.Equal(1, PrintedPages(receipt, "btnPrint_Click"));
         }
@@ -138,22 +138,36 @@ namespace SyviRen.Tests
             Assert.Equal("Deposit", TestApp.Field<ComboBox>(entry, "cmbType").Text);
         }
 
+        /// <summary>Types a journal line as a user does: the account picked in the cell's list (none when null), then the amounts.</summary>
+        static void Line(DataGridView grid, int row, string account, string debit, string credit)
+        {
+            grid.CurrentCell = grid.Rows[row].Cells[0];
+            grid.BeginEdit(true);
+            ((ComboBox)grid.EditingControl).SelectedItem = account;
+            grid.CurrentCell = grid.Rows[row].Cells[1];
+            grid.Rows[row].Cells[1].Value = debit;
+            grid.Rows[row].Cells[2].Value = credit;
+        }
+
         [Fact]
-        public void JournalIsSavedOnlyWhenItBalances()
+        public void JournalIsSavedOnlyWhenItBalancesAndEachLineHasAnAccount()
         {
             FreshWithAccounts();
             FrmJournalEntry journal = Open(new FrmJournalEntry());
             DataGridView grid = TestApp.Field<DataGridView>(journal, "dataGridView1");
-            grid.Rows.Add(502, "300", "");
-            grid.Rows.Add(500, "", "250");
+            Line(grid, 0, "Ravi Traders", "300", "");
+            Line(grid, 1, null, "", "250");
             Assert.Contains(Save(journal), t => t.Contains("must be equal"));
+            grid.Rows[1].Cells[2].Value = "300";
+            Assert.Contains(Save(journal), t => t.Contains("select the account"));
             Assert.Empty(TestApp.Sql("SELECT * FROM tb_Ledger").Rows);
 
-            grid.Rows[1].Cells[2].Value = "300";
+            Line(grid, 1, "Tea and Snacks", "", "300");
             Save(journal);
-            Assert.Equal("502:300:0 500:0:300", Rows("Journal", 1));
+            Assert.Equal("500:300:0 502:0:300", Rows("Journal", 1));
             Reopen(journal, "1");
-            Assert.Equal(2, grid.Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow));
+            Assert.Equal("Ravi Traders 300 0 | Tea and Snacks 0 300", string.Join(" | ", grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow)
+                .Select(r => r.Cells[0].FormattedValue + " " + r.Cells[1].Value + " " + r.Cells[2].Value)));
         }
 
         [Fact]
@@ -162,7 +176,7 @@ namespace SyviRen.Tests
             FreshWithAccounts();
             frmDebitCreditNote note = Open(new frmDebitCreditNote { voucherType = "Credit Note" });
             Set(note, "txtAccId", "500");
-            Set(note, "txtAccName", "Ravi");
+            Set(note, "txtAccName", "Ravi Traders");
             Set(note, "txtAmount", "1000");
             Set(note, "txtgstPer", "5");
             Save(note);
@@ -211,7 +225,7 @@ namespace SyviRen.Tests
             new CommanFunctions().insertdataCmp("UPDATE tb_companyinfo SET logo = '" + image + "', qr = '" + image + "'");
             frmExpenseVoucher expense = Open(new frmExpenseVoucher());
             Set(expense, "txtAccId", "502");
-            Set(expense, "txtAccName", "Tea");
+            Set(expense, "txtAccName", "Tea and Snacks");
             Set(expense, "txtAmount", "1000");
             TestApp.Field<CheckBox>(expense, "checkBox1").Checked = true;
             Set(expense, "txtgstPer", "18");
