@@ -417,7 +417,8 @@ namespace SyviRen
 
         /// <summary>
         /// Takes the bill in lbltrNO apart: the stock it took goes back, the coupons it redeemed are
-        /// free again, and its rows go from every table the save writes. The statements run through
+        /// free again, and its rows go from every table the save writes, except its own coupon once
+        /// another bill has redeemed it. The statements run through
         /// cf.InsertMultipleQuery (text only), so the bill number and the stock ids and quantities are
         /// read back as numbers before they are written into them.
         /// </summary>
@@ -432,7 +433,7 @@ namespace SyviRen
                 QueryList.Add("UPDATE tb_Stocks SET sellOut = sellOut - " + qty + ", InstockID = InstockID + " + qty + " WHERE stock_id = " + Convert.ToInt64(line["stock_id"]) + " AND sub_stock_id = " + Convert.ToInt64(line["sub_stock_id"]));
             }
             QueryList.Add("UPDATE tb_Coupon SET Status = '', ReedeemNo = '' WHERE ReedeemNo IN (SELECT Ref_id FROM tb_transactions WHERE Tr_id = " + trNo + " AND trType = 'Sale')");
-            QueryList.Add("DELETE FROM tb_Coupon WHERE couponCode IN (SELECT Ref_id FROM tb_transactions WHERE Tr_id = " + trNo + " AND trType = 'Sale')");
+            QueryList.Add("DELETE FROM tb_Coupon WHERE couponCode IN (SELECT Ref_id FROM tb_transactions WHERE Tr_id = " + trNo + " AND trType = 'Sale') AND (Status IS NULL OR Status <> 'Used')");
             QueryList.Add("DELETE FROM tb_Reward_Points WHERE trNo = " + trNo);
             QueryList.Add("DELETE FROM tb_transactions WHERE Tr_id = " + trNo);
             QueryList.Add("DELETE FROM tb_trPerticular WHERE tr_no = " + trNo);
@@ -547,6 +548,8 @@ namespace SyviRen
             }
             int startYear;
             DateTime expiry = int.TryParse(CommanFunctions.DataBaseFileName.Split('-')[0], out startYear) ? new DateTime(startYear + 1, 3, 31) : trDate.AddYears(1);
+            // A coupon of this bill that another bill redeemed is kept as it is, not written again.
+            bool couponUsed = Query("SELECT couponCode FROM tb_Coupon WHERE couponCode = ? AND Status = 'Used'", refNo).Rows.Count > 0;
 
             using (OleDbConnection conn = new OleDbConnection(CommanFunctions.access))
             {
@@ -654,7 +657,7 @@ namespace SyviRen
                             Execute(conn, transaction, "UPDATE tb_Coupon SET Status = 'Used', ReedeemNo = ? WHERE couponCode = ?", refNo, coupon["couponCode"].ToString());
                         }
                     }
-                    if (reward > 0)
+                    if (reward > 0 && !couponUsed)
                     {
                         Execute(conn, transaction, "INSERT INTO tb_Coupon (couponCode,acID,couponDate,expiryDate,ValidityDays,couponAmount,BillAmount,PaidAmount,Status,ReedeemNo) VALUES (?,?,?,?,?,?,?,?,?,?)",
                             refNo, party, trDate, expiry, (int)(expiry - trDate).TotalDays, reward, payable, paid, string.Empty, string.Empty);

@@ -117,7 +117,7 @@ namespace SyviRen.Tests
         }
 
         [Fact]
-        public void RewardCoupon_EarnedOnABill_IsRedeemedOnTheNext_WithinTheLimit()
+        public void RewardCoupon_EarnedOnABill_IsRedeemedOnTheNext_WithinTheLimit_AndStaysUsedWhenItsBillIsEdited()
         {
             frmSalesMain frm = Open();
             TestApp.Exec("UPDATE tb_checkboxSale SET checked = '1' WHERE srno = 1");
@@ -147,6 +147,22 @@ namespace SyviRen.Tests
             Assert.Equal("2", coupon["ReedeemNo"]);
             Assert.Equal(50m, One("SELECT usedPoints FROM tb_Reward_Points WHERE trNo = 2"));
             Assert.Equal(450m, One("SELECT Gross_Amount FROM tb_transactions WHERE Tr_id = 2"));
+
+            Reopen(frm, "1");
+            DataGridView grid = F<DataGridView>(frm, "searchGrid");
+            grid.Rows[0].Cells["Qty"].Value = 2;
+            TestApp.Call(frm, "searchGrid_CellEndEdit", grid, new DataGridViewCellEventArgs(grid.Columns["Qty"].Index, 0));
+            Set(frm, "txtCash", "1800");
+            Assert.Contains(Save(frm), t => t.Contains("Bill Saved Successfully"));
+            coupon = TestApp.Sql("SELECT * FROM tb_Coupon WHERE couponCode = '1'").Rows[0];
+            Assert.Equal("Used 2 90", coupon["Status"] + " " + coupon["ReedeemNo"] + " " + coupon["couponAmount"]);
+            Scan(frm, "2/1");
+            Set(frm, "txtmobile", "9876543210");
+            TestApp.Call(frm, "txtcustomerName_Enter");
+            List<string> offered = new List<string>();
+            TestApp.Dialogs(() => F<CheckBox>(frm, "chkRewardPoints").Checked = true, d =>
+                offered.AddRange(((DataGridView)d.Controls.Find("dgvCoupons", true)[0]).Rows.Cast<DataGridViewRow>().Select(r => r.Cells["couponCode"].Value.ToString())));
+            Assert.Equal(new[] { "2" }, offered);
         }
 
         [Fact]
