@@ -9,8 +9,8 @@ namespace SyviRen
 {
     /// <summary>
     /// Sends one message to the customers chosen (all, of an area, or with a birthday today), the
-    /// way the coupon screen sends: servers 3 and 4 hand a WhatsApp link per customer to the
-    /// desktop; the API servers send only while paid messaging is on (MessagingEnabled "Yes").
+    /// way the coupon screen's Send To All sends: only while paid messaging is on (MessagingEnabled
+    /// "Yes"), servers 3 and 4 handing a WhatsApp link per customer to the desktop.
     /// </summary>
     public partial class frmBulkMessages : Form
     {
@@ -54,6 +54,11 @@ namespace SyviRen
             if (txtMessage.Text.Trim() == string.Empty || dt == null)
             {
                 new frmMsgError("Choose the customers and write the message.").ShowDialog();
+                return;
+            }
+            if (CommanFunctions.MessagingEnabled != "Yes")
+            {
+                new frmMsgError("Messaging feature is not active for this License").ShowDialog();
                 return;
             }
             List<string> mobiles = dt.Rows.Cast<DataRow>().Where(r => (bool)r["Send"]).Select(r => r["Mobile"].ToString()).ToList();

@@ -165,7 +165,7 @@ namespace SyviRen.Tests
         }
 
         [Fact]
-        public void PanelAndBulkRefuseTheApiSendWhileMessagingIsNotPaid()
+        public void PanelRefusesTheApiSendWhileMessagingIsNotPaid()
         {
             string log = StartMessagingServer(TestApp.Fresh());
             TestApp.Exec("INSERT INTO tb_AcMaster (Ac_ID, sub_Acc_ID, Account_Name, Under, Area, Mobile) VALUES (40, 1, 'Asha', 'Sundry Debtors', 'North', '9876543210')");
@@ -176,21 +176,16 @@ namespace SyviRen.Tests
             TestApp.Field<TextBox>(panel, "txtMobile").Text = "9876543210";
             TestApp.Field<TextBox>(panel, "txtMessage").Text = "Sale today";
             Assert.Contains("Messaging feature is not active for this License", TestApp.Dialogs(() => TestApp.Call(panel, "btnSend_Click")));
-
-            frmBulkMessages bulk = new frmBulkMessages();
-            TestApp.Call(bulk, "btnShow_Click");
-            Assert.Equal(1, TestApp.Field<DataGridView>(bulk, "dgvCustomers").Rows.Count);
-            TestApp.Field<TextBox>(bulk, "txtMessage").Text = "Sale today";
-            Assert.Contains("Messaging feature is not active for this License", TestApp.Dialogs(() => TestApp.Call(bulk, "btnSend_Click")));
             Assert.Equal("", File.ReadAllText(log));
         }
 
         [Fact]
-        public void BulkMessagesWithServerThreeHandOneLinkPerCustomerToTheDesktop()
+        public void BulkMessagesWithServerThreeHandOneLinkPerCustomerToTheDesktopOnlyWhileMessagingIsPaid()
         {
             string folder = TestApp.Fresh();
             TestApp.Exec("INSERT INTO tb_AcMaster (Ac_ID, sub_Acc_ID, Account_Name, Under, Area, Mobile) VALUES (40, 1, 'Asha', 'Sundry Debtors', 'North', '9876543210')");
             TestApp.Exec("INSERT INTO tb_AcMaster (Ac_ID, sub_Acc_ID, Account_Name, Under, Area, Mobile) VALUES (41, 2, 'Ravi', 'Sundry Debtors', 'North', '9876500000')");
+            TestApp.Exec("UPDATE tb_templates SET Server = '3' WHERE srno = 1");
             // The desktop's host: an xdg-open that records the links it is handed.
             string links = Path.Combine(folder, "links.txt"), host = Path.Combine(folder, "xdg-open");
             File.WriteAllText(host, "#!/bin/sh\necho \"$1\" >> " + links + "\n");
@@ -199,10 +194,16 @@ namespace SyviRen.Tests
             Environment.SetEnvironmentVariable("PATH", folder + ":" + path);
             try
             {
-                CommanFunctions.messagingServer = "3";
+                StartMain();
                 frmBulkMessages bulk = new frmBulkMessages();
                 TestApp.Call(bulk, "btnShow_Click");
                 TestApp.Field<TextBox>(bulk, "txtMessage").Text = "Sale today";
+                Assert.Equal(new[] { "Messaging feature is not active for this License" }, TestApp.Dialogs(() => TestApp.Call(bulk, "btnSend_Click")));
+                Assert.False(File.Exists(links));
+
+                // Paid messaging, set in this run's own company database only.
+                cf.insertdataCmp("UPDATE tb_companyinfo SET EnableMessage = '" + DateTime.Today.AddYears(1).ToShortDateString() + "'");
+                StartMain();
                 Assert.Empty(TestApp.Dialogs(() => TestApp.Call(bulk, "btnSend_Click")));
                 for (int i = 0; i < 100 && (!File.Exists(links) || File.ReadAllLines(links).Length < 2); i++)
                 {
@@ -213,6 +214,7 @@ namespace SyviRen.Tests
             finally
             {
                 Environment.SetEnvironmentVariable("PATH", path);
+                CommanFunctions.MessagingEnabled = "No";
             }
         }
 
