@@ -85,6 +85,7 @@ namespace SyviRen
             adminPanelToolStripMenuItem = new ToolStripMenuItem();
             settingsToolStripMenuItem = new ToolStripMenuItem();
             companyInfoToolStripMenuItem1 = new ToolStripMenuItem();
+            toolStripMenuItem1 = new ToolStripMenuItem();
             messagingTemplatesToolStripMenuItem = new ToolStripMenuItem();
             rewardCouponSettingToolStripMenuItem = new ToolStripMenuItem();
             whatsAppPanelToolStripMenuItem = new ToolStripMenuItem();
@@ -826,7 +827,7 @@ namespace SyviRen
             // 
             // settingsToolStripMenuItem
             // 
-            settingsToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] { companyInfoToolStripMenuItem1, messagingTemplatesToolStripMenuItem, rewardCouponSettingToolStripMenuItem, whatsAppPanelToolStripMenuItem });
+            settingsToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] { companyInfoToolStripMenuItem1, toolStripMenuItem1, messagingTemplatesToolStripMenuItem, rewardCouponSettingToolStripMenuItem, whatsAppPanelToolStripMenuItem });
             settingsToolStripMenuItem.Name = "settingsToolStripMenuItem";
             settingsToolStripMenuItem.Size = new Size(263, 26);
             settingsToolStripMenuItem.Text = "Settings";
@@ -837,6 +838,13 @@ namespace SyviRen
             companyInfoToolStripMenuItem1.Size = new Size(245, 26);
             companyInfoToolStripMenuItem1.Text = "Company Info";
             companyInfoToolStripMenuItem1.Click += companyInfoToolStripMenuItem1_Click;
+            // 
+            // toolStripMenuItem1
+            // 
+            toolStripMenuItem1.Name = "toolStripMenuItem1";
+            toolStripMenuItem1.Size = new Size(245, 26);
+            toolStripMenuItem1.Text = "Field Settings";
+            toolStripMenuItem1.Click += toolStripMenuItem1_Click;
             // 
             // messagingTemplatesToolStripMenuItem
             // 

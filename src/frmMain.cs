@@ -168,6 +168,7 @@ namespace SyviRen
         private ToolStripMenuItem adminPanelToolStripMenuItem;
         private ToolStripMenuItem settingsToolStripMenuItem;
         private ToolStripMenuItem companyInfoToolStripMenuItem1;
+        private ToolStripMenuItem toolStripMenuItem1;
         private ToolStripMenuItem messagingTemplatesToolStripMenuItem;
         private ToolStripMenuItem rewardCouponSettingToolStripMenuItem;
         private ToolStripMenuItem customerMasterToolStripMenuItem1;

@@ -235,24 +235,25 @@ namespace SyviRen.Tests
         }
 
         [Fact]
-        public void FieldSettingsChangeTheCustomerMastersCaptionAndVisibility()
+        public void FieldSettingsFromTheAdminMenuChangeTheCustomerMastersCaptionAndVisibility()
         {
             TestApp.Fresh();
-            TestApp.Exec("DELETE FROM tb_field_settings WHERE page_id = 3");
-            TestApp.Exec("INSERT INTO tb_field_settings (page_id, field_label, visible, field_srno) VALUES (3, 'Area', 'True', 4)");
-            TestApp.Exec("INSERT INTO tb_field_settings (page_id, field_label, visible, field_srno) VALUES (3, 'Phone', 'True', 8)");
-            fmSettingsFiled f = new fmSettingsFiled();
+            frmMain main = new frmMain();
+            main.Show();
+            F<ToolStripMenuItem>(main, "toolStripMenuItem1").PerformClick();
+            Form f = (Form)F<Panel>(main, "pnlcontainer").Controls[0];
             F<ComboBox>(f, "cbPage").SelectedIndex = 1;
             DataGridView grid = F<DataGridView>(f, "dataGridView1");
-            grid.Rows[0].Cells[2].Value = "Locality";
-            grid.Rows[1].Cells[3].Value = false;
+            grid.Rows[3].Cells[2].Value = "Locality";
+            grid.Rows[7].Cells[3].Value = false;
             Do(f, "btnSave_Click");
 
-            fmCustomerMaster c = new fmCustomerMaster();
-            c.Show();
+            F<ToolStripMenuItem>(main, "customerMasterToolStripMenuItem1").PerformClick();
+            Control c = F<Panel>(main, "pnlcontainer").Controls[0];
             Assert.Equal("Locality:", F<Label>(c, "lbf4").Text);
             Assert.False(F<Panel>(c, "cpnlPhone").Visible);
             Assert.True(F<Panel>(c, "cpnlArea").Visible);
+            TestApp.Dialogs(() => main.Close(), d => d.Close());
         }
 
         [Fact]
