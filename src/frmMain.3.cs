@@ -349,6 +349,7 @@ namespace SyviRen
 
         private void stockTransferToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            stockTransferToolStripMenuItem1_Click(sender, e);
         }
 
         #region Journal Entry

@@ -89,6 +89,15 @@ namespace SyviRen.Tests
             Assert.Equal(400, chart.Series[0].Points.Single().Value);
             home.Close();
         }
+        [Fact]
+        public void ItemMasterRightClickStockTransferOpensTheScreen()
+        {
+            TestApp.Fresh();
+            frmMain main = new frmMain();
+            TestApp.Field<ToolStripMenuItem>(main, "stockTransferToolStripMenuItem").PerformClick();
+            Assert.IsType<frmStockTransfer>(TestApp.Field<Panel>(main, "pnlcontainer").Controls[0]);
+        }
+
             [Fact]
         public void EveryMenuItemAndSideButtonOpensItsScreen()
         {
