@@ -8,10 +8,10 @@ namespace SyviRen
 {
     /// <summary>
     /// The layout the report screens share, as frmDayBook and frmBankBook lay it out: a heading,
-    /// From / To dates and a pick list (each shown where the report uses it), a Show button, the
-    /// grid and a line of totals. A report gives its rows (GetData) and the columns it totals.
-    /// Enter on a row that carries trType and Tr_id opens that bill over the report, as the day
-    /// book does.
+    /// From / To dates and a pick list (each shown where the report uses it), a Show button, an
+    /// Export button (to Excel), the grid and a line of totals. A report gives its rows (GetData)
+    /// and the columns it totals. Enter on a row that carries trType and Tr_id opens that bill over
+    /// the report, as the day book does.
     /// </summary>
     public partial class frmReportBase : Form
     {
@@ -66,6 +66,12 @@ namespace SyviRen
             {
                 new frmMsgError("Error : " + ex.Message).ShowDialog();
             }
+        }
+
+        /// <summary>The report's heading and grid to an Excel sheet, which is then opened.</summary>
+        private void btnExport_Click(object sender, EventArgs e)
+        {
+            cf.ExportToExcelAndOpen(dataGridView1, lblTitle.Text);
         }
 
         /// <summary>Appends a row whose first column reads label and which sums the named columns over rows.</summary>

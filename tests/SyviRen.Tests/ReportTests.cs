@@ -1,4 +1,6 @@
 using System;
+using System.Diagnostics;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -76,6 +78,41 @@ namespace SyviRen.Tests
             Assert.Equal(new[] { "Counter|1|1|7", "Counter|1|2|5" }, Rows(Open(new frmStock_godowineWise(), Apr1, Apr30), "Godown", "stock_id", "sub_stock_id", "InStock"));
             Assert.Equal(new[] { "1|2|5" }, Rows(Open(new frmDeadStock(), new DateTime(2026, 4, 8), Apr30), "stock_id", "sub_stock_id", "InStock"));
             Assert.Equal(new[] { "1|Shirt", "2|Jeans" }, Rows(Open(new frmItemList(), Apr1, Apr30), "item_id", "item_name"));
+        }
+
+        [Fact]
+        public void ClosingStockExportWritesTheHeadingAndTheRowsToExcel()
+        {
+            Seed();
+            // The desktop's host: an xdg-open that records the file it is handed.
+            string folder = Directory.GetCurrentDirectory(), opened = Path.Combine(folder, "opened.txt"), path = Environment.GetEnvironmentVariable("PATH");
+            File.WriteAllText(Path.Combine(folder, "xdg-open"), "#!/bin/sh\necho \"$1\" > " + opened + "\n");
+            Process.Start("chmod", "+x " + Path.Combine(folder, "xdg-open")).WaitForExit();
+            Environment.SetEnvironmentVariable("PATH", folder + ":" + path);
+            try
+            {
+                frmMain main = new frmMain();
+                main.Show();
+                F<ToolStripMenuItem>(main, "closingStockToolStripMenuItem1").PerformClick();
+                Form report = Show((Form)F<Panel>(main, "pnlcontainer").Controls[0], Apr1, Apr30);
+                F<Button>(report, "btnExport").PerformClick();
+                for (int i = 0; i < 100 && !File.Exists(opened); i++)
+                {
+                    System.Threading.Thread.Sleep(50);
+                }
+                using (var book = new ClosedXML.Excel.XLWorkbook(File.ReadAllText(opened).Trim()))
+                {
+                    var sheet = book.Worksheet(1);
+                    Assert.Equal("Closing Stock", sheet.Cell("A2").GetString());
+                    Assert.Equal(new[] { "1|1|10|3|7", "1|2|5|0|5" }, new[] { 5, 6 }.Select(r => string.Join("|", new[] { 1, 2, 5, 6, 7 }.Select(c => sheet.Cell(r, c).GetString()))));
+                    Assert.True(sheet.Cell(7, 1).IsEmpty());
+                }
+                TestApp.Dialogs(() => main.Close(), d => d.Close());
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("PATH", path);
+            }
         }
 
         [Fact]
