@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Net.Sockets;
 using System.Threading;
 using System.Windows.Forms;
 using Mono.Data.Sqlite;
@@ -42,9 +43,16 @@ namespace SyviRen
             CommanFunctions.DataBaseFileName = ini["Year"];
             CommanFunctions.DbFolderPath = dbFolder;
             // The messaging API server stand-in (stubs/MessagingServer.cs), only when app.ini names it.
+            // Where the address is taken (another copy running), the one listening there serves it.
             if (ini.TryGetValue("MessagingServer", out string messaging) && messaging != "")
             {
-                MessagingServer.Start(messaging, ini["MessagingToken"], Path.Combine(dbFolder, "messages.log"));
+                try
+                {
+                    MessagingServer.Start(messaging, ini["MessagingToken"], Path.Combine(dbFolder, "messages.log"));
+                }
+                catch (SocketException ex) when (ex.SocketErrorCode == SocketError.AddressAlreadyInUse)
+                {
+                }
             }
 
             Directory.CreateDirectory(dbFolder);
