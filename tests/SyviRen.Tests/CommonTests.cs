@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -22,6 +23,17 @@ namespace SyviRen.Tests
             Assert.Equal("One Lakh Twenty-Five Thousand and Fifty Rupees and Seventy-Five Paise", CommanFunctions.ConvertAmountToWords(125050.75));
             Assert.Equal("Zero Rupees", CommanFunctions.ConvertAmountToWords(0));
         }
+        [Fact]
+        public void MultipleQueriesAreSavedAllOrNothing()
+        {
+            TestApp.Fresh();
+            List<string> queries = new List<string> { "INSERT INTO tb_items (item_id, item_name) VALUES (9, 'Cap')", "INSERT INTO tb_Missing (x) VALUES (1)" };
+            bool saved = true;
+            Assert.Contains(TestApp.Dialogs(() => saved = new CommanFunctions().InsertMultipleQuery(queries)), t => t.StartsWith("Transaction failed"));
+            Assert.False(saved);
+            Assert.Equal(0, TestApp.Sql("SELECT * FROM tb_items WHERE item_id = 9").Rows.Count);
+        }
+
             [Fact]
         public void CouponReportCountsAndFiltersCoupons()
         {
