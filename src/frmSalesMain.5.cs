@@ -282,7 +282,7 @@ namespace SyviRen
                         commissionPer = Amount(Convert.ToString(Query("SELECT Commission_Per FROM tb_AcMaster WHERE Ac_ID = ?", Convert.ToInt64(empCode)).Rows[0][0]));
                     }
                     string gstType = lot["gst_type"].ToString() == "IGST" ? "IGST" : "GST";
-                    int index = searchGrid.Rows.Add((searchGrid.Rows.Count + 1).ToString(), lot["item_id"].ToString(), lot["item_description"].ToString() + "-" + lot["size"].ToString(),
+                    int index = searchGrid.Rows.Add((searchGrid.Rows.Count + 1).ToString(), lot["item_id"].ToString(), lot["item_description"].ToString(),
                         lot["Colors"].ToString(), mrp, 1, Amount(lot["dis_per"].ToString()), 0, rate, 0, Amount(lot["gst_per"].ToString()), 0, 0, gstType,
                         lot["stock_id"] + "/" + lot["sub_stock_id"], empCode, lot["stock_id"].ToString(), lot["sub_stock_id"].ToString(), string.Empty, commissionPer, 0, 0, 0, gstType);
                     calculateRow(searchGrid.Rows[index]);

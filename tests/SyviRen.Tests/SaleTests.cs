@@ -26,8 +26,8 @@ namespace SyviRen.Tests
             TestApp.Exec("INSERT INTO tb_AcMaster (Ac_ID, sub_Acc_ID, Account_Name, Under, Mobile, Opening_Balance, CRDR) VALUES (100, 1, 'Asha Rao', 'Sundry Debtors', '9876543210', 0, 'Dr')");
             TestApp.Exec("INSERT INTO tb_AcMaster (Ac_ID, sub_Acc_ID, Account_Name, Under) VALUES (101, 1, 'State Bank', 'Bank Accounts')");
             TestApp.Exec("INSERT INTO tb_AcMaster (Ac_ID, sub_Acc_ID, Account_Name, Under, Commission_Per) VALUES (102, 1, 'Ravi', 'Employee Account', 2)");
-            Lot(1, "Shirt-Slim-Zara-Men-D12", 1000, 10, 900, 5, "GST", 5);
-            Lot(2, "Jeans-Regular-Levis-Men-D1", 600, 0, 499.5, 12, "GST", 3);
+            Lot(1, "Shirt-Slim-Zara-Men-D12-M", 1000, 10, 900, 5, "GST", 5);
+            Lot(2, "Jeans-Regular-Levis-Men-D1-M", 600, 0, 499.5, 12, "GST", 3);
             frmSalesMain frm = new frmSalesMain();
             frm.Show();
             return frm;
@@ -256,7 +256,7 @@ namespace SyviRen.Tests
         public void IgstLot_IsTaxedAsIgst_NotSplitIntoCgstSgst()
         {
             frmSalesMain frm = Open();
-            Lot(4, "Kurta-Regular-Fab-Women-K1", 1120, 0, 1120, 12, "IGST", 2);
+            Lot(4, "Kurta-Regular-Fab-Women-K1-M", 1120, 0, 1120, 12, "IGST", 2);
             Scan(frm, "4/1");
             Assert.Equal(CommanFunctions.ToIndianCurrencyFormat(120), F<Label>(frm, "lbligst").Text);
             Assert.Equal(CommanFunctions.ToIndianCurrencyFormat(0), F<Label>(frm, "lblcgst").Text);
