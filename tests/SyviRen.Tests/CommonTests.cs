@@ -23,6 +23,7 @@ namespace SyviRen.Tests
             Assert.Equal("One Lakh Twenty-Five Thousand and Fifty Rupees and Seventy-Five Paise", CommanFunctions.ConvertAmountToWords(125050.75));
             Assert.Equal("Zero Rupees", CommanFunctions.ConvertAmountToWords(0));
         }
+
         [Fact]
         public void MultipleQueriesAreSavedAllOrNothing()
         {

@@ -89,6 +89,7 @@ namespace SyviRen.Tests
             Assert.Equal(400, chart.Series[0].Points.Single().Value);
             home.Close();
         }
+
         [Fact]
         public void ItemMasterRightClickStockTransferOpensTheScreen()
         {
