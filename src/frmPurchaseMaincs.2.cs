@@ -1047,6 +1047,10 @@ namespace SyviRen
                 // Remove the rows
                 foreach (DataRow row in rowsToRemove)
                 {
+                    // The charge's GST row in dtGst, under the same serial and named after the
+                    // charge, goes with it.
+                    DataRow gstRow = dtGst.Rows.Cast<DataRow>().FirstOrDefault(g => g["srNo"].ToString() == srno && g["description"].ToString().EndsWith("(" + row["description"] + ")"));
+                    if (gstRow != null) dtGst.Rows.Remove(gstRow);
                     Dt.Rows.Remove(row);
                 }
             }

@@ -676,6 +676,19 @@ namespace SyviRen
 
 
                         }
+
+                        // The charge's GST goes back into dtGst, as button2_Click puts it there for
+                        // a new charge, under the charge's serial in its table.
+                        int onIndex = Array.IndexOf(new[] { "Total Amount", "Net Amount", "Total Taxable" }, charge_on);
+                        if (onIndex >= 0 && Convert.ToDouble(gstAmt) != 0)
+                        {
+                            int srNoGst = new[] { DtOnTotal, DtOnnet, DtonTaxable }[onIndex].Rows.Count;
+                            string sign = plusminus == "+ Plus" ? "" : "-";
+                            if (Convert.ToDouble(igstAmt) != 0)
+                                dtGst.Rows.Add(srNoGst, "IGST (" + charge_Name + ")", plusminus, "0", 0, "0", 0, igstPer, sign + igstAmt, sign + igstAmt);
+                            else
+                                dtGst.Rows.Add(srNoGst, "GST (" + charge_Name + ")", plusminus, cgstPer, sign + cgstAmt, sgstPer, sign + sgstAmt, "0", 0, sign + gstAmt);
+                        }
                     }
 
                 }

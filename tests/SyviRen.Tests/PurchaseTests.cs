@@ -200,6 +200,30 @@ namespace SyviRen.Tests
         }
 
         [Fact]
+        public void ReopenAndUpdateUnchanged_KeepsTheChargeGst()
+        {
+            frmPurchaseMaincs frm = Open();
+            EnterBill(frm);
+            Save(frm);
+            Reopen(frm);
+            Assert.Contains("All Stock Details Saved Successfully", Save(frm));
+            Assert.Equal(new[] { 83.97m, 83.97m }, TestApp.Sql("SELECT cgst, sgst FROM tb_transactions").Rows[0].ItemArray.Select(Num));
+            Assert.Equal(new[] { 83.97m, 83.97m }, TestApp.Sql("SELECT DR FROM tb_Ledger WHERE AC_ID IN (12, 13) ORDER BY AC_ID").Rows.Cast<DataRow>().Select(r => Num(r[0])));
+        }
+
+        [Fact]
+        public void RemovedCharge_TakesItsGstWithIt()
+        {
+            frmPurchaseMaincs frm = Open();
+            EnterBill(frm);
+            TestApp.Call(frm, "Bd_Click", new Button { Name = "b11" }, EventArgs.Empty);
+            Assert.Equal("2449", Text(frm, "lblGrossAmount"));
+            Save(frm);
+            Assert.Equal(new[] { 74.97m, 74.97m }, TestApp.Sql("SELECT cgst, sgst FROM tb_transactions").Rows[0].ItemArray.Select(Num));
+            Assert.Equal(new[] { 74.97m, 74.97m }, TestApp.Sql("SELECT DR FROM tb_Ledger WHERE AC_ID IN (12, 13) ORDER BY AC_ID").Rows.Cast<DataRow>().Select(r => Num(r[0])));
+        }
+
+        [Fact]
         public void DeleteBill_RemovesItsRows_AndIsRefusedOnceAnItemIsSold()
         {
             frmPurchaseMaincs frm = Open();
