@@ -47,11 +47,11 @@ namespace SyviRen
         private Graphics _g;
 
         // Fonts
-        private Font fHeader = new Font("Arial", 0.13f, FontStyle.Bold);
-        private Font fSub = new Font("Arial", 0.10f);
-        private Font fBold = new Font("Courier New", 0.09f, FontStyle.Bold);
-        private Font fNormal = new Font("Courier New", 0.09f);
-        private Font fSmall = new Font("Courier New", 0.08f);
+        private Font fHeader = new Font("Arial", 0.13f, FontStyle.Bold, GraphicsUnit.Inch);
+        private Font fSub = new Font("Arial", 0.10f, FontStyle.Regular, GraphicsUnit.Inch);
+        private Font fBold = new Font("Courier New", 0.09f, FontStyle.Bold, GraphicsUnit.Inch);
+        private Font fNormal = new Font("Courier New", 0.09f, FontStyle.Regular, GraphicsUnit.Inch);
+        private Font fSmall = new Font("Courier New", 0.08f, FontStyle.Regular, GraphicsUnit.Inch);
         private Brush brush = Brushes.Black;
 
         // === MAIN PRINT ===
@@ -76,8 +76,8 @@ namespace SyviRen
             _g.PageUnit = GraphicsUnit.Inch;
             // Coordinates from here on are in inches because of the PageUnit set above, so every
             // x, y, width and gap in this class is in inches.
-            _g.TranslateTransform(e.PageSettings.HardMarginX / _g.DpiX, e.PageSettings.HardMarginY / _g.DpiY);
-            _pageWidth = (float)e.MarginBounds.Width / _g.DpiX;
+            _g.TranslateTransform(e.PageSettings.HardMarginX / 100f, e.PageSettings.HardMarginY / 100f);
+            _pageWidth = (float)e.MarginBounds.Width / 100f;
             _fx = 0.05f;
             _fy = 0.05f;
         }
@@ -85,12 +85,12 @@ namespace SyviRen
         /// <summary>
         /// Line height is the font height plus a fixed 0.02 gap, so consecutive lines never touch.
         /// </summary>
-        private float LH(Font f) => (f.GetHeight(_g) / _g.DpiY) + 0.02f;
+        private float LH(Font f) => f.GetHeight(_g) + 0.02f;
 
         private void DrawCenter(string text, Font f)
         {
             var size = _g.MeasureString(text, f);
-            float centerX = (_pageWidth - (size.Width / _g.DpiX)) / 2f;
+            float centerX = (_pageWidth - size.Width) / 2f;
             _g.DrawString(text, f, brush, centerX, _fy);
             _fy += LH(f);
         }
@@ -101,7 +101,7 @@ namespace SyviRen
             _g.DrawString(left, f, brush, _fx, _fy);
 
             var size = _g.MeasureString(right, f);
-            float right_x = _pageWidth - (size.Width / _g.DpiX);
+            float right_x = _pageWidth - size.Width;
             _g.DrawString(right, f, brush, right_x, _fy);
             _fy += LH(f);
         }
@@ -141,7 +141,7 @@ namespace SyviRen
             DrawCenter(Address4, fSub);
             DrawCenter($"Contact : {Mobile1}, {Mobile2}", fSub);
             DrawCenter($"GSTIN : {GSTIN}", fSub);
-            DrawCenter("TAX INVOICE", new Font("Arial", 0.12f, FontStyle.Underline));
+            DrawCenter("TAX INVOICE", new Font("Arial", 0.12f, FontStyle.Underline, GraphicsUnit.Inch));
             DrawLine();
         }
 
@@ -165,7 +165,7 @@ namespace SyviRen
         private void DrawRight(string text)
         {
             var size = _g.MeasureString(text, fSmall);
-            float right_x = _pageWidth - (size.Width / _g.DpiX);
+            float right_x = _pageWidth - size.Width;
             _g.DrawString(text, fSmall, brush, right_x, _fy);
         }
 
@@ -249,7 +249,7 @@ namespace SyviRen
         {
             DrawCenter("--- THANK YOU. VISIT AGAIN ---", fSmall);
             DrawLine();
-            DrawCenter("Terms And Conditions", new Font("Arial", 0.09f, FontStyle.Underline));
+            DrawCenter("Terms And Conditions", new Font("Arial", 0.09f, FontStyle.Underline, GraphicsUnit.Inch));
             // The terms wrap in a 1.2 high box. _fy is not advanced because nothing is drawn after
             // it.
             var rect = new RectangleF(0, _fy, _pageWidth, 1.2f);
