@@ -487,6 +487,10 @@ namespace SyviRen
                     {
                         cbAccType.SelectedIndex = 3;
                     }
+                    else if (sel == "D-MAT")
+                    {
+                        cbAccType.SelectedIndex = 4;
+                    }
                     txtIfsc.Text = dt.Rows[0]["ifsc_code"].ToString();
                     txtAccNo.Text = dt.Rows[0]["Bank_Account_No"].ToString();
 
