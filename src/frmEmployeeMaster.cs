@@ -356,6 +356,7 @@ namespace SyviRen
                 }
 
 
+                bool saved = false;
                 if (operation.ToLower() == "save")
                 {
                     if (txtname.Text != string.Empty)
@@ -392,6 +393,7 @@ namespace SyviRen
                         {
                             cf.UpdateLog("Added Employee Account : " + txtname.Text, "Employee Account Master Entry", lbAcc.Text);
                             AccountID = lbAcc.Text;
+                            saved = true;
 
                             ClearString();
                             frmMsgOk mk = new frmMsgOk("Account Added Successfully...");
@@ -428,7 +430,7 @@ namespace SyviRen
                              + ",Bank_Ac_Type = '" + cbBankAccType.Text + "'"
                              + ",Date_of_Birth = " + date + ""
                              + ",Date_of_Join = " + date1 + ""
-                             + ",Monthly_Basic_Payment = '" + SqlText(txtBasicPay.Text) + "'"
+                             + ",Monthly_Basic_Payment = '" + SqlText(txtBasicPay.Text == string.Empty ? "0" : txtBasicPay.Text) + "'"
                              + ",Qualification = '" + SqlText(txtQualifiaction.Text) + "'"
                              + ",Designation = '" + SqlText(txtDeisgnation.Text) + "'"
                              + ",Department = '" + cbDepartment.SelectedValue.ToString() + "'"
@@ -441,6 +443,7 @@ namespace SyviRen
                         {
                             cf.UpdateLog("Updated Employee Account : " + txtname.Text, "Employee Account Master Entry", lbAcc.Text);
                             AccountID = lbAcc.Text;
+                            saved = true;
                             ClearString();
                             frmMsgOk mk = new frmMsgOk("Account Updated Successfully...");
                             mk.ShowDialog();
@@ -461,7 +464,7 @@ namespace SyviRen
 
                     }
                 }
-                if (fromPage == "Commission")
+                if (fromPage == "Commission" && saved)
                 {
                     DialogResult = DialogResult.OK;
                     this.Close();
@@ -579,7 +582,7 @@ namespace SyviRen
                     txtQualifiaction.Text = dt.Rows[0]["Qualification"].ToString();
                     txtDeisgnation.Text = dt.Rows[0]["Designation"].ToString();
                     string department = dt.Rows[0]["Department"].ToString();
-                    cbDepartment.SelectedValue = Convert.ToInt32(department);
+                    int depId; if (int.TryParse(department, out depId)) cbDepartment.SelectedValue = depId;
                     txtRemark.Text = dt.Rows[0]["Remark"].ToString();
 
                     lblImgUrl.Text = dt.Rows[0]["imgUrl"].ToString();
