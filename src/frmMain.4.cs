@@ -14,7 +14,7 @@ namespace SyviRen
         /// </summary>
         private void button9_Click(object sender, EventArgs e)
         {
-            pnlcontainer.Controls.Clear();
+            ClearContainer();
             frmCommissionReport cc = new frmCommissionReport();
             cc.FormBorderStyle = FormBorderStyle.None;
             cc.TopLevel = false;
@@ -29,7 +29,7 @@ namespace SyviRen
 
         private void openingStockToolStripMenuItem1_Click(object sender, EventArgs e)
         {
-            pnlcontainer.Controls.Clear();
+            ClearContainer();
             frmReportOpeningStock cc = new frmReportOpeningStock();
             cc.FormBorderStyle = FormBorderStyle.None;
             cc.TopLevel = false;
@@ -69,7 +69,7 @@ namespace SyviRen
 
         private void whatsAppPanelToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            pnlcontainer.Controls.Clear();
+            ClearContainer();
             frmWhatsApp cc = new frmWhatsApp();
             cc.FormBorderStyle = FormBorderStyle.None;
             cc.TopLevel = false;
@@ -85,7 +85,7 @@ namespace SyviRen
 
         private void whatsAppBulkToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            pnlcontainer.Controls.Clear();
+            ClearContainer();
             frmBulkMessages cc = new frmBulkMessages();
             cc.FormBorderStyle = FormBorderStyle.None;
             cc.TopLevel = false;
@@ -96,7 +96,7 @@ namespace SyviRen
 
         private void stockTransferToolStripMenuItem1_Click(object sender, EventArgs e)
         {
-            pnlcontainer.Controls.Clear();
+            ClearContainer();
             frmStockTransfer cc = new frmStockTransfer();
             cc.FormBorderStyle = FormBorderStyle.None;
             cc.TopLevel = false;
@@ -107,7 +107,7 @@ namespace SyviRen
 
         private void userMasterToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            pnlcontainer.Controls.Clear();
+            ClearContainer();
             frmUserMaster cc = new frmUserMaster();
             cc.FormBorderStyle = FormBorderStyle.None;
             cc.TopLevel = false;
@@ -118,7 +118,7 @@ namespace SyviRen
 
         private void saleReturnReportToolStripMenuItem2_Click(object sender, EventArgs e)
         {
-            pnlcontainer.Controls.Clear();
+            ClearContainer();
             // The label and transactionType are set in the initializer, before the form is added
             // and shown, so they are in place when its Load runs. The same report form serves
             // purchase returns with a different pair of values.
@@ -291,7 +291,7 @@ namespace SyviRen
 
         private void stocksAtGodownsToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            pnlcontainer.Controls.Clear();
+            ClearContainer();
             frmStock_godowineWise cc = new frmStock_godowineWise();
             cc.FormBorderStyle = FormBorderStyle.None;
             cc.TopLevel = false;
@@ -316,7 +316,7 @@ namespace SyviRen
 
         private void yearEndToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            pnlcontainer.Controls.Clear();
+            ClearContainer();
             frmYearEnd cc = new frmYearEnd();
             cc.FormBorderStyle = FormBorderStyle.None;
             cc.TopLevel = false;
@@ -333,7 +333,7 @@ namespace SyviRen
 
         private void accountGroupsToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            pnlcontainer.Controls.Clear();
+            ClearContainer();
             frmAllAcounts cc = new frmAllAcounts();
             cc.FormBorderStyle = FormBorderStyle.None;
             cc.TopLevel = false;
@@ -354,7 +354,7 @@ namespace SyviRen
 
         private void dayEndPostingToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            pnlcontainer.Controls.Clear();
+            ClearContainer();
             frmEndAlert cc = new frmEndAlert();
             cc.FormBorderStyle = FormBorderStyle.None;
             cc.TopLevel = false;
@@ -365,7 +365,7 @@ namespace SyviRen
 
         private void purchaseReturnReportToolStripMenuItem1_Click(object sender, EventArgs e)
         {
-            pnlcontainer.Controls.Clear();
+            ClearContainer();
             frmTransactionReport cc = new frmTransactionReport()
             {
                 lblReportype = { Text = "Purchase Return Report" },
@@ -380,7 +380,7 @@ namespace SyviRen
 
         private void itemListToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            pnlcontainer.Controls.Clear();
+            ClearContainer();
             frmItemList cc = new frmItemList();
             cc.FormBorderStyle = FormBorderStyle.None;
             cc.TopLevel = false;
@@ -391,7 +391,7 @@ namespace SyviRen
 
         private void expenseVoucherToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            pnlcontainer.Controls.Clear();
+            ClearContainer();
             frmExpenseVoucher cc = new frmExpenseVoucher();
             cc.FormBorderStyle = FormBorderStyle.None;
             cc.TopLevel = false;
@@ -402,7 +402,7 @@ namespace SyviRen
 
         private void sampleToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            pnlcontainer.Controls.Clear();
+            ClearContainer();
             frmNavigation cc = new frmNavigation();
             cc.FormBorderStyle = FormBorderStyle.None;
             cc.TopLevel = false;
@@ -431,7 +431,7 @@ namespace SyviRen
             }
             else if (e.KeyCode == Keys.F5)
             {
-                pnlcontainer.Controls.Clear();
+                ClearContainer();
                 frmVouchers cc = new frmVouchers();
                 // voucherType is set before the form is shown, so its Load sees the chosen type.
                 // F5 opens Payment and F6 opens Receipt on the same form.
@@ -444,7 +444,7 @@ namespace SyviRen
             }
             else if (e.KeyCode == Keys.F6)
             {
-                pnlcontainer.Controls.Clear();
+                ClearContainer();
                 frmVouchers cc = new frmVouchers();
                 cc.voucherType = "Receipt";
                 cc.FormBorderStyle = FormBorderStyle.None;
@@ -455,7 +455,7 @@ namespace SyviRen
             }
             else if (e.KeyCode == Keys.F7)
             {
-                pnlcontainer.Controls.Clear();
+                ClearContainer();
                 frmExpenseVoucher cc = new frmExpenseVoucher();
                 cc.FormBorderStyle = FormBorderStyle.None;
                 cc.TopLevel = false;
@@ -465,7 +465,7 @@ namespace SyviRen
             }
             else if (e.KeyCode == Keys.F8 && !e.Control)
             {
-                pnlcontainer.Controls.Clear();
+                ClearContainer();
                 frmSalesMain cc = new frmSalesMain();
                 cc.FormBorderStyle = FormBorderStyle.None;
                 cc.TopLevel = false;
@@ -475,7 +475,7 @@ namespace SyviRen
             }
             else if (e.KeyCode == Keys.F9 && !e.Control)
             {
-                pnlcontainer.Controls.Clear();
+                ClearContainer();
                 frmPurchaseMaincs cc = new frmPurchaseMaincs();
                 cc.FormBorderStyle = FormBorderStyle.None;
                 cc.TopLevel = false;
@@ -487,13 +487,13 @@ namespace SyviRen
             {
                 // The panel is cleared, but petty cash opens as a modal dialog, so the panel stays
                 // empty after it closes.
-                pnlcontainer.Controls.Clear();
+                ClearContainer();
                 frmPettyCash cc = new frmPettyCash();
                 cc.ShowDialog();
             }
             else if (e.KeyCode == Keys.F11)
             {
-                pnlcontainer.Controls.Clear();
+                ClearContainer();
                 frmBankEntry cc = new frmBankEntry();
                 cc.FormBorderStyle = FormBorderStyle.None;
                 cc.TopLevel = false;
@@ -503,7 +503,7 @@ namespace SyviRen
             }
             else if (e.KeyCode == Keys.F8 && e.Control)
             {
-                pnlcontainer.Controls.Clear();
+                ClearContainer();
                 frmSaleReturn cc = new frmSaleReturn();
                 cc.FormBorderStyle = FormBorderStyle.None;
                 cc.TopLevel = false;
@@ -516,7 +516,7 @@ namespace SyviRen
             }
             else if (e.KeyCode == Keys.F9 && e.Control)
             {
-                pnlcontainer.Controls.Clear();
+                ClearContainer();
                 frmPurchaseReturn cc = new frmPurchaseReturn();
                 cc.FormBorderStyle = FormBorderStyle.None;
                 cc.TopLevel = false;
@@ -527,7 +527,7 @@ namespace SyviRen
             }
             else if (e.KeyCode == Keys.Home)
             {
-                pnlcontainer.Controls.Clear();
+                ClearContainer();
                 frmNavigation cc = new frmNavigation();
                 cc.FormBorderStyle = FormBorderStyle.None;
                 cc.TopLevel = false;
@@ -539,7 +539,7 @@ namespace SyviRen
 
         private void selectTemplatesToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            pnlcontainer.Controls.Clear();
+            ClearContainer();
             frmPrintSelection cc = new frmPrintSelection();
             cc.FormBorderStyle = FormBorderStyle.None;
             cc.TopLevel = false;
@@ -559,7 +559,7 @@ namespace SyviRen
             // empty.
             try
             {
-                pnlcontainer.Controls.Clear();
+                ClearContainer();
                 frmBarcodeSettings cc = new frmBarcodeSettings();
                 cc.FormBorderStyle = FormBorderStyle.None;
                 cc.TopLevel = false;
@@ -569,6 +569,23 @@ namespace SyviRen
                 cc.Focus();
             }
             catch { }
+        }
+
+        /// <summary>
+        /// Removes every screen from the panel and disposes it once the current message is handled;
+        /// a window never shown has no message loop, so its screens are only removed.
+        /// </summary>
+        private void ClearContainer()
+        {
+            Control[] old = new Control[pnlcontainer.Controls.Count];
+            pnlcontainer.Controls.CopyTo(old, 0);
+            pnlcontainer.Controls.Clear();
+            if (old.Length > 0 && IsHandleCreated)
+                BeginInvoke((MethodInvoker)delegate
+                {
+                    foreach (Control c in old)
+                        c.Dispose();
+                });
         }
 
         /// <summary>
