@@ -400,7 +400,7 @@ namespace SyviRen
             string query = "SELECT Format([trDate], 'dd-MM-yyyy') AS SaleDate," +
                                 "SUM(Gross_Amount)AS TotalSales FROM tb_transactions WHERE trType = 'Sale' " +
                                 "and trDate >= DateAdd('d', -6, Date()) GROUP BY Format([trDate], 'dd-MM-yyyy') " +
-                                "ORDER BY Format([trDate], 'dd-MM-yyyy')";
+                                "ORDER BY MIN([trDate])";
 
             // Only "7" and "14" pick a query. Any other value keeps the 7-day query above, while
             // the title still shows the value passed.
@@ -410,7 +410,7 @@ namespace SyviRen
                  query = "SELECT Format([trDate], 'dd-MM-yyyy') AS SaleDate," +
                                     "SUM(Gross_Amount)AS TotalSales FROM tb_transactions WHERE trType = 'Sale' " +
                                     "and trDate >= DateAdd('d', -6, Date()) GROUP BY Format([trDate], 'dd-MM-yyyy') " +
-                                    "ORDER BY Format([trDate], 'dd-MM-yyyy')";
+                                    "ORDER BY MIN([trDate])";
 
             }
             else if (days=="14")
@@ -419,7 +419,7 @@ namespace SyviRen
                  query = "SELECT Format([trDate], 'dd-MM-yyyy') AS SaleDate," +
                              "SUM(Gross_Amount)AS TotalSales FROM tb_transactions WHERE trType = 'Sale' " +
                              "and trDate >= DateAdd('d', -13, Date()) GROUP BY Format([trDate], 'dd-MM-yyyy') " +
-                             "ORDER BY Format([trDate], 'dd-MM-yyyy')";
+                             "ORDER BY MIN([trDate])";
 
             }
 
@@ -474,20 +474,20 @@ namespace SyviRen
             // 14. Any other value keeps the 7-day query.
             string query = "SELECT Format([trDate], 'dd-MM-yyyy') AS SaleDate,SUM(ProfitAmount)AS TotalSales FROM query_salePurchaseSummary WHERE" +
                                 " trDate >= DateAdd('d', -6, Date()) GROUP BY Format([trDate], 'dd-MM-yyyy') " +
-                                "ORDER BY Format([trDate], 'dd-MM-yyyy')";
+                                "ORDER BY MIN([trDate])";
 
             if (days == "7")
             {
                  query = "SELECT Format([trDate], 'dd-MM-yyyy') AS SaleDate,SUM(ProfitAmount)AS TotalSales " +
                          "FROM query_salePurchaseSummary WHERE" +
                         " trDate >= DateAdd('d', -6, Date()) GROUP BY Format([trDate], 'dd-MM-yyyy') " +
-                        "ORDER BY Format([trDate], 'dd-MM-yyyy')";
+                        "ORDER BY MIN([trDate])";
             }
             else if (days == "14")
             {
                  query = "SELECT Format([trDate], 'dd-MM-yyyy') AS SaleDate,SUM(ProfitAmount)AS TotalSales FROM query_salePurchaseSummary " +
                           "WHERE trDate >= DateAdd('d', -13, Date()) GROUP BY Format([trDate], 'dd-MM-yyyy') " +
-                          "ORDER BY Format([trDate], 'dd-MM-yyyy')";
+                          "ORDER BY MIN([trDate])";
 
             }
 
@@ -542,7 +542,7 @@ namespace SyviRen
                           "SUM(l.DR) AS TotalProfit FROM tb_Ledger l " +
                           "INNER JOIN tb_AcMaster a ON l.AC_ID = a.Ac_ID WHERE a.Under IN ('Direct Expenses','Indirect Expenses') " +
                           "AND l.EntryDate >= DateAdd('d', -6, Date()) GROUP BY Format(l.EntryDate, 'dd-MM-yyyy') " +
-                          "ORDER BY Format(l.EntryDate, 'dd-MM-yyyy');";
+                          "ORDER BY MIN(l.EntryDate);";
 
 
 
@@ -552,7 +552,7 @@ namespace SyviRen
                          "SUM(l.DR) AS TotalProfit FROM tb_Ledger l " +
                          "INNER JOIN tb_AcMaster a ON l.AC_ID = a.Ac_ID WHERE a.Under IN ('Direct Expenses','Indirect Expenses') " +
                          "AND l.EntryDate >= DateAdd('d', -6, Date()) GROUP BY Format(l.EntryDate, 'dd-MM-yyyy') " +
-                         "ORDER BY Format(l.EntryDate, 'dd-MM-yyyy');";
+                         "ORDER BY MIN(l.EntryDate);";
 
             }
             else if (days == "14")
@@ -564,7 +564,7 @@ namespace SyviRen
                          "INNER JOIN tb_AcMaster a ON l.AC_ID = a.Ac_ID WHERE a.Under IN ('Direct Expenses','Indirect Expenses') " +
                          "AND l.EntryDate >= DateAdd('d', -14, Date()) " +
                          "GROUP BY Format(l.EntryDate, 'dd-MM-yyyy') " +
-                         "ORDER BY Format(l.EntryDate, 'dd-MM-yyyy');";
+                         "ORDER BY MIN(l.EntryDate);";
 
             }
 
