@@ -35,7 +35,7 @@ namespace SyviRen
 
                         // Example: a charge of 50 on a base of 1000 gives "5.00".
                         double pecent = chargeamt / totamt * 100;
-                        txtChargePercent.Text = pecent.ToString("F2");
+                        if (totamt != 0) txtChargePercent.Text = pecent.ToString("F2");
                     }
                     else if (cbChargeOn.SelectedIndex == 1)
                     {
@@ -43,7 +43,7 @@ namespace SyviRen
                         double chargeamt = CommanFunctions.FromIndianCurrencyFormat(txtchargeAmt.Text);
 
                         double pecent = chargeamt / totamt * 100;
-                        txtChargePercent.Text = pecent.ToString("F2");
+                        if (totamt != 0) txtChargePercent.Text = pecent.ToString("F2");
                     }
                     else if (cbChargeOn.SelectedIndex == 2)
                     {
@@ -51,7 +51,7 @@ namespace SyviRen
                         double chargeamt = CommanFunctions.FromIndianCurrencyFormat(txtchargeAmt.Text);
 
                         double pecent = chargeamt / totamt * 100;
-                        txtChargePercent.Text = pecent.ToString("F2");
+                        if (totamt != 0) txtChargePercent.Text = pecent.ToString("F2");
                     }
                 }
             }
@@ -84,9 +84,9 @@ namespace SyviRen
                 #region onTotal
                 if (cbChargeOn.SelectedIndex == 0)
                 {
-                    // The serial is the row count plus one; it becomes the key used in button
-                    // names and by removeEntryCharges.
-                    srNo = DtOnTotal.Rows.Count + 1;
+                    // The serial is one more than the highest stored serial; it becomes the key
+                    // used in button names and by removeEntryCharges.
+                    srNo = nextSerial(DtOnTotal);
 
                     string chargeAmt = "";
                     // Only the exact text "+ Plus" counts as an addition; any other nature stores
@@ -158,7 +158,7 @@ namespace SyviRen
                 #region onNet
                 else if (cbChargeOn.SelectedIndex == 1)
                 {
-                    srNo = DtOnnet.Rows.Count + 1;
+                    srNo = nextSerial(DtOnnet);
 
                     string chargeAmt = "";
                     if (cbplusMinus.Text == "+ Plus")
@@ -213,7 +213,7 @@ namespace SyviRen
                 #region onTaxable
                 else if (cbChargeOn.SelectedIndex == 2)
                 {
-                    srNo = DtonTaxable.Rows.Count + 1;
+                    srNo = nextSerial(DtonTaxable);
 
                     string chargeAmt = "";
                     if (cbplusMinus.Text == "+ Plus")
@@ -384,7 +384,7 @@ namespace SyviRen
                             // 9.00.
                             decimal full= (decimal.Parse(DtOnTotal.Rows[i]["amt2"].ToString()) / 100) * decimal.Parse(DtOnTotal.Rows[i]["igst"].ToString());
 
-                            DtOnTotal.Rows[i]["igst"]=DtOnTotal.Rows[i]["totalAmt"] = full;
+                            DtOnTotal.Rows[i]["igstAmt"] = DtOnTotal.Rows[i]["totalAmt"] = full;
                         }
                     }
                 }
@@ -398,14 +398,14 @@ namespace SyviRen
         {
             try
             {
-                decimal totamt = TOTALamount;
+                decimal totamt = TOTALamount + sum_Ontotal();
 
                 for (int i = 0; i < DtOnnet.Rows.Count; i++)
                 {
                     if (DtOnnet.Rows[i]["percentage"].ToString() != string.Empty)
                     {
                         decimal per = decimal.Parse(DtOnnet.Rows[i]["percentage"].ToString());
-                        // Same base as the on-total table: TOTALamount.
+                        // The base is the net amount: TOTALamount plus the on-total charges.
                         decimal chargeamt = (totamt / 100) * per;
 
                         if (DtOnnet.Rows[i]["nature"].ToString() == "+ Plus")
@@ -436,7 +436,7 @@ namespace SyviRen
                         {
                             decimal full = (decimal.Parse(DtOnnet.Rows[i]["amt2"].ToString()) / 100) * decimal.Parse(DtOnnet.Rows[i]["igst"].ToString());
 
-                            DtOnnet.Rows[i]["igst"] = DtOnnet.Rows[i]["totalAmt"] = full;
+                            DtOnnet.Rows[i]["igstAmt"] = DtOnnet.Rows[i]["totalAmt"] = full;
                         }
                     }
                 }
@@ -450,14 +450,14 @@ namespace SyviRen
         {
             try
             {
-                decimal totamt = TOTALamount;
+                decimal totamt = TOTALamount + sum_Ontotal() + sum_OnNet();
 
                 for (int i = 0; i < DtonTaxable.Rows.Count; i++)
                 {
                     if (DtonTaxable.Rows[i]["percentage"].ToString() != string.Empty)
                     {
                         decimal per = decimal.Parse(DtonTaxable.Rows[i]["percentage"].ToString());
-                        // Same base as the on-total table: TOTALamount.
+                        // The base is the taxable amount: the net amount plus the on-net charges.
                         decimal chargeamt = (totamt / 100) * per;
 
                         if (DtonTaxable.Rows[i]["nature"].ToString() == "+ Plus")
@@ -488,7 +488,7 @@ namespace SyviRen
                         {
                             decimal full = (decimal.Parse(DtonTaxable.Rows[i]["amt2"].ToString()) / 100) * decimal.Parse(DtonTaxable.Rows[i]["igst"].ToString());
 
-                            DtonTaxable.Rows[i]["igst"] = DtonTaxable.Rows[i]["totalAmt"] = full;
+                            DtonTaxable.Rows[i]["igstAmt"] = DtonTaxable.Rows[i]["totalAmt"] = full;
                         }
                     }
                 }
@@ -778,9 +778,9 @@ namespace SyviRen
             {
                 for (int i = 0; i < DtonTaxable.Rows.Count; i++)
                 {
-                    // The button carries the 1-based position in DtonTaxable, which Bd_Click
-                    // passes to removeEntryCharges as the serial.
-                    int x = i + 1;
+                    // The button carries the stored serial of the row, which Bd_Click passes to
+                    // removeEntryCharges.
+                    int x = Convert.ToInt32(DtonTaxable.Rows[i]["srNO"]);
 
                     string description = DtonTaxable.Rows[i]["description"].ToString();
                     string amt = DtonTaxable.Rows[i]["amt"].ToString();
@@ -1058,6 +1058,17 @@ namespace SyviRen
             {
 
             }
+        }
+
+        private int nextSerial(DataTable dt)
+        {
+            int max = 0;
+            foreach (DataRow r in dt.Rows)
+            {
+                int v;
+                if (int.TryParse(r["srNO"].ToString(), out v) && v > max) max = v;
+            }
+            return max + 1;
         }
 
         private void lblTotalAmt_TextChanged(object sender, EventArgs e)
