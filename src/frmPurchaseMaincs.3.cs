@@ -483,7 +483,7 @@ namespace SyviRen
                 {
                     // Order matters: the bill is saved before the form is reset, and fresh ids are
                     // fetched only after the reset, ready for the next bill. Any exception is
-                    // swallowed, so a failed save skips the reset.
+                    // shown to the user, and a failed save skips the reset.
                     insertPerticulars();
                     ResetAllThings();
                     getID();
@@ -495,9 +495,9 @@ namespace SyviRen
 
                 }
             }
-            catch
+            catch (Exception ex)
             {
-
+                MessageBox.Show(ex.ToString());
             }
         }
     }
