@@ -107,11 +107,11 @@ namespace SyviRen
                                 else
                                 {
                                     iserror_taxesLedegr = true;
-                                    // Returning here skips both the commit and the message. The
+                                    // Returning here skips the commit and the message below. The
                                     // transaction is still uncommitted when the using block
                                     // disposes it, and disposing an uncommitted OleDbTransaction
-                                    // rolls it back. So a zero-row insert silently discards
-                                    // everything written so far.
+                                    // rolls it back. So a zero-row insert discards everything
+                                    // written so far, and the finally below shows an error.
                                     return;
                                 }
                             }
@@ -671,8 +671,8 @@ namespace SyviRen
 
 
                             // Each payment writes two ledger rows with the same SrNo and the same
-                            // debit amount. The first goes to the payment row's account, and the
-                            // second goes to the supplier account in lblaccID.
+                            // amount. The first credits the payment row's account, and the
+                            // second debits the supplier account in lblaccID.
                             if (DtPayments.Rows.Count > 0)
                             {
                                 for (int payment = 0; payment < DtPayments.Rows.Count; payment++)
@@ -700,7 +700,7 @@ namespace SyviRen
                                     string ins_account_ledger1 = $"Insert INTO tb_Ledger(SrNo,EntryType,EntryDate,RefNo,AC_ID,DR,CR,Narration,IsClere,TrascType,trNo)" +
                                                        $" values(@v0,@v1,{entrydata1},@v2,@v3,@v4,@v5,@v6,@v7,@v8,@v9)";
                                     cmd.CommandText = ins_account_ledger1;
-                                    AddLedgerValues(cmd, sora1, entrytypa1, refnsa1, acidsa1, droa1, croa1, nareana1, cleaer1, triscTypa1, mnoa1);
+                                    AddLedgerValues(cmd, sora1, entrytypa1, refnsa1, acidsa1, croa1, droa1, nareana1, cleaer1, triscTypa1, mnoa1);
                                     int ins_account1 = cmd.ExecuteNonQuery();
                                     if (ins_account1 > 0)
                                     {
@@ -712,7 +712,7 @@ namespace SyviRen
                                     }
 
                                     string ins_account_ledger2 = $"Insert INTO tb_Ledger(SrNo,EntryType,EntryDate,RefNo,AC_ID,DR,CR,Narration,IsClere,TrascType,trNo)" +
-                                                      $" values(@v0,@v1,'{entrydata1}',@v2,@v3,@v4,@v5,@v6,@v7,@v8,@v9)";
+                                                      $" values(@v0,@v1,{entrydata1},@v2,@v3,@v4,@v5,@v6,@v7,@v8,@v9)";
                                     cmd.CommandText = ins_account_ledger2;
                                     AddLedgerValues(cmd, sora1, entrytypa1, refnsa1, otheracid, droa1, croa1, nareana1, cleaer1, triscTypa1, mnoa1);
                                     int ins_account2 = cmd.ExecuteNonQuery();
@@ -764,6 +764,7 @@ namespace SyviRen
                             if (iserror_SubLedger || iserror_Taxes || iserror_payments || iserror_Account || iserror_taxesLedegr || iserror_mainLedger|| dcerror)
                             {
                                 t.Rollback(); // Rollback the transaction if any error occurred
+                                isTR = true;
                                 frmMsgError obj = new frmMsgError("Sorry.. Something Went wrong, please try again");
                                 obj.ShowDialog();
                                 
@@ -773,6 +774,7 @@ namespace SyviRen
                                 // The activity log is written only after the commit succeeds, and
                                 // before the success dialog is shown.
                                 t.Commit(); // Commit the transaction if all operations succeeded
+                                isTR = true;
                                 frmMsgOk obj = new frmMsgOk("All Stock Details Saved Successfully");
                                 cf.UpdateLog("Insert - Purchase From DC","Purchase Entry",txtTrNo.Text+"--"+txtrefNo.Text);
                                 obj.ShowDialog();
@@ -785,7 +787,16 @@ namespace SyviRen
                         // Any exception, including a failed parse or a failed SQL statement, is
                         // shown in full here. The transaction is left uncommitted and is rolled
                         // back when the using block disposes it.
+                        isTR = true;
                         System.Windows.Forms.MessageBox.Show(ex.ToString());
+                    }
+                    finally
+                    {
+                        if (!isTR)
+                        {
+                            frmMsgError err = new frmMsgError("Sorry.. Something Went wrong, please try again");
+                            err.ShowDialog();
+                        }
                     }
                 }
             }
