@@ -268,6 +268,8 @@ namespace SyviRen
                         GST = (taxable / 100) * Convert.ToDecimal(txtGst.Text);
                         lblitemGst.Text = GST.ToString();
                     }
+                    else
+                        lblitemGst.Text = "0.00";
                 }
                 else
                 {
@@ -490,8 +492,7 @@ namespace SyviRen
                     string cgstAmt = "0";
                     string igstAmt = "0";
                     // Any type other than IGST is split evenly into CGST and SGST. For example,
-                    // 12% and 60 become 6% and 30 each. A blank gst_per or gst_amt throws in
-                    // decimal.Parse, and the catch below ends the load silently.
+                    // 12% and 60 become 6% and 30 each. A blank gst_per or gst_amt counts as 0.
                     if (gsttype.ToUpper() == "IGST")
                     {
                         igstPer = gstPer;
@@ -499,8 +500,11 @@ namespace SyviRen
                     }
                     else
                     {
-                        cgstPer = (decimal.Parse(gstPer) / 2).ToString();
-                        cgstAmt = (decimal.Parse(gstAmt) / 2).ToString();
+                        decimal gstPerValue, gstAmtValue;
+                        decimal.TryParse(gstPer, out gstPerValue);
+                        decimal.TryParse(gstAmt, out gstAmtValue);
+                        cgstPer = (gstPerValue / 2).ToString();
+                        cgstAmt = (gstAmtValue / 2).ToString();
                     }
 
 
@@ -600,7 +604,7 @@ namespace SyviRen
             {
                 // tr_id is compared as quoted text here, while the other loaders compare it as a
                 // number.
-                string query = "select * from tb_trTaxes where tr_id = '" + SqlText(value1) + "'";
+                string query = "select * from tb_trTaxes where tr_id IN ('" + string.Join("','", (value1 ?? string.Empty).Split(',').Select(v => SqlText(v.Trim())).ToArray()) + "')";
                 DataTable dt = new DataTable();
                 dt = cf.fillcombobox(query);
                 if (dt.Rows.Count > 0)
@@ -629,9 +633,12 @@ namespace SyviRen
                         // A CGST rate above the IGST rate marks an intra-state charge, so the full
                         // rate is twice CGST: 9 gives "18.00". Otherwise the IGST rate is shown as
                         // stored.
-                        if (Convert.ToDouble(cgstPer) > Convert.ToDouble(igstPer))
+                        double cgstRate, igstRate;
+                        double.TryParse(cgstPer, out cgstRate);
+                        double.TryParse(igstPer, out igstRate);
+                        if (cgstRate > igstRate)
                         {
-                            taxper = (Convert.ToDouble(cgstPer) * 2).ToString("F2");
+                            taxper = (cgstRate * 2).ToString("F2");
                         }
                         else
                         {
@@ -1057,8 +1064,9 @@ namespace SyviRen
 
                 }
 
-                catch
+                catch (Exception ex)
                 {
+                    MessageBox.Show(ex.ToString());
                 }
             }
         }
