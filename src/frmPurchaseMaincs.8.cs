@@ -171,11 +171,11 @@ namespace SyviRen
                 e.Graphics.DrawString("Address: " + detaileAdress, new Font("Arial", 8, FontStyle.Bold), brush1, new PointF(startX, startY));
 
                 string paymentMode = "";
-                if (textBox1.Text != string.Empty)
+                if (textBox1.Text != string.Empty && lblTotalAmt.Text != string.Empty)
                 {
                     if (Convert.ToDecimal(lblTotalAmt.Text) > 0)
                     {
-                        paymentMode = paymentMode + "Cash :" + textBox1.Text + ", ";
+                        paymentMode = paymentMode + "Cash :" + lblTotalAmt.Text + ", ";
                     }
                 }
 
