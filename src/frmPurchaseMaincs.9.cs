@@ -115,7 +115,10 @@ namespace SyviRen
                         }
                     }
                 }
-                catch { }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
             }
            
             // Checks run in order and stop at the first failure: supplier account id, supplier
@@ -227,7 +230,10 @@ namespace SyviRen
                             }
                         }
                     }
-                    catch { }
+                    catch (Exception ex)
+                    {
+                        MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    }
                 }                                
             }
         }
