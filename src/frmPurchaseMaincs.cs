@@ -992,7 +992,7 @@ namespace SyviRen
                 // inner call finds no "-" and runs the lookup, then the outer call runs the lookup
                 // again.
                 txtInvCategory.Text = txtInvCategory.Text.Replace("-", "_");
-                txtInvCategory.SelectionStart = cursorPosition > 0 ? cursorPosition - 1 : 0;
+                txtInvCategory.SelectionStart = cursorPosition;
             }
             if (txtInvCategory.Text == string.Empty)
             {
@@ -1011,7 +1011,7 @@ namespace SyviRen
             {
                 int cursorPosition = txtInvItems.SelectionStart;
                 txtInvItems.Text = txtInvItems.Text.Replace("-", "_");
-                txtInvItems.SelectionStart = cursorPosition > 0 ? cursorPosition - 1 : 0;
+                txtInvItems.SelectionStart = cursorPosition;
             }
             if (txtInvItems.Text == string.Empty)
             {
@@ -1032,7 +1032,7 @@ namespace SyviRen
 
                 int cursorPosition = txtInvFit.SelectionStart;
                 txtInvFit.Text = txtInvFit.Text.Replace("-", "_");
-                txtInvFit.SelectionStart = cursorPosition > 0 ? cursorPosition - 1 : 0;
+                txtInvFit.SelectionStart = cursorPosition;
             }
             if (txtInvFit.Text == string.Empty)
             {
@@ -1052,7 +1052,7 @@ namespace SyviRen
 
                 int cursorPosition = txtInvBrand.SelectionStart;
                 txtInvBrand.Text = txtInvBrand.Text.Replace("-", "_");
-                txtInvBrand.SelectionStart = cursorPosition > 0 ? cursorPosition - 1 : 0;
+                txtInvBrand.SelectionStart = cursorPosition;
             }
             if (txtInvBrand.Text == string.Empty)
             {
@@ -1077,7 +1077,7 @@ namespace SyviRen
 
                 int cursorPosition = txtInvDesignNo.SelectionStart;
                 txtInvDesignNo.Text = txtInvDesignNo.Text.Replace("-", "_");
-                txtInvDesignNo.SelectionStart = cursorPosition > 0 ? cursorPosition - 1 : 0;
+                txtInvDesignNo.SelectionStart = cursorPosition;
             }
             if (txtInvDesignNo.Text == string.Empty)
             {
@@ -1442,7 +1442,7 @@ namespace SyviRen
 
                 int cursorPosition = txtInvHsn.SelectionStart;
                 txtInvHsn.Text = txtInvHsn.Text.Replace("-", "_");
-                txtInvHsn.SelectionStart = cursorPosition > 0 ? cursorPosition - 1 : 0;
+                txtInvHsn.SelectionStart = cursorPosition;
             }
             if (txtInvHsn.Text == string.Empty)
             {
