@@ -681,7 +681,7 @@ namespace SyviRen
                 string discper = searchGrid.Rows[i].Cells["Column2"].Value.ToString();
                 string discamt = searchGrid.Rows[i].Cells["dataGridViewTextBoxColumn6"].Value.ToString();
                 string taxable = searchGrid.Rows[i].Cells["Column7"].Value.ToString();
-                Decimal AvailstockQTY = Convert.ToDecimal(quantity) + Convert.ToDecimal(rate);
+                Decimal AvailstockQTY = Convert.ToDecimal(quantity) * Convert.ToDecimal(rate);
                 decimal gstperrow = Convert.ToDecimal(searchGrid.Rows[i].Cells["dataGridViewTextBoxColumn7"].Value.ToString());
                 decimal gstpercent = Convert.ToDecimal(searchGrid.Rows[i].Cells["Column8"].Value.ToString());
 
@@ -702,7 +702,7 @@ namespace SyviRen
                     sgst = Math.Round(gstperrow / 2, 2);
                 }
                 query = "INSERT INTO tb_trPerticular (tr_no, ref_no, item_id, item_description, stock_id, sub_stock_id, rate, quantity, total, dis_per, dis_amt, taxable, cgst_per, cgst_amt, sgst_per, sgst_Amt, igst_per, igst_Amt, totalGSt) " +
-                   "VALUES ('" + TransactionID + "', '" + Ref_no + "', '" + item_id + "', '" + SqlText(item_description) + "', '" + stockid + "', '" + substockid + "', '" + rate + "', '" + quantity + "', '" + total + "', '" + discper + "', '" + discamt + "', '" + taxable + "', '" + cgst + "', '" + sgst + "', '" + cgst + "', '" + sgst + "', '" +igst+ "', '" + igstpercent + "', '" + totalgst + "')";
+                   "VALUES ('" + TransactionID + "', '" + Ref_no + "', '" + item_id + "', '" + SqlText(item_description) + "', '" + stockid + "', '" + substockid + "', '" + rate + "', '" + quantity + "', '" + total + "', '" + discper + "', '" + discamt + "', '" + taxable + "', '" + cgst + "', '" + sgst + "', '" + cgst + "', '" + sgst + "', '" +igst+ "', '" + igstpercent + "', '" + gstperrow + "')";
                 QueryList.Add(query);
 
                 query = "INSERT INTO tb_stock_summary (sr_no, stock_id, sub_stock_id, item_id, item_description, pur_rate, inWard, outWard, Narration, dis_per, dis_amt, gst_per, gst_amt, gst_type, trNO, trType, trDate, refNo, pur_total, pur_dis, pur_dis_amt, pur_taxable, pur_NetAmt) " +
@@ -1077,7 +1077,7 @@ namespace SyviRen
         private void searchGrid_CellClick(object sender, DataGridViewCellEventArgs e)
         {
 
-            if (e.RowIndex >= 0 && searchGrid.Columns[e.ColumnIndex].Name == "Column14")
+            if (e.RowIndex >= 0 && e.ColumnIndex >= 0 && searchGrid.Columns[e.ColumnIndex].Name == "Column14")
             {
                 // Confirm the deletion (optional)
                 DialogResult result = MessageBox.Show("Do you want to remove this row?", "Confirm Remove", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
@@ -1241,7 +1241,7 @@ namespace SyviRen
                 e.Graphics.DrawString("Received Amount : ", new Font("Arial", 8, System.Drawing.FontStyle.Bold), sbname, new System.Drawing.PointF(430, yAxis));
                 font = new Font("Arial", 8, System.Drawing.FontStyle.Bold); // Adjust the font size as needed
                 brush = Brushes.Black;
-                text = txtNetAmts.Text;
+                text = txtPaidAmt.Text;
                 size = e.Graphics.MeasureString(text, font);
                 x = e.PageBounds.Width - size.Width - e.PageSettings.HardMarginX - 40;
                 e.Graphics.DrawString(text, font, brush, x, yAxis);
