@@ -21,7 +21,7 @@ namespace SyviRen
 
                 if (isSaleReturn == false)
             {
-                string qq = "SELECT * from tb_transactions where trType = 'Sale Return' and Ref_id = '" + textBox1.Text + "'";
+                string qq = "SELECT * from tb_transactions where trType = 'Sale Return' and Ref_id = '" + textBox1.Text.Replace("'", "''") + "'";
                 DataRow drr = cf.GetSingleRow(qq);
                 if(drr != null)
                 {
@@ -83,7 +83,7 @@ namespace SyviRen
                 for (int i = 0; i < searchGrid.Rows.Count; i++)
                 {
                     string itemID = searchGrid.Rows[i].Cells["itemId"].Value.ToString();
-                    string itemDescription = searchGrid.Rows[i].Cells["itemdescription"].Value.ToString();
+                    string itemDescription = searchGrid.Rows[i].Cells["itemdescription"].Value.ToString().Replace("'", "''");
                     string stockid = searchGrid.Rows[i].Cells["stockid"].Value.ToString();
                     string substockid = searchGrid.Rows[i].Cells["substockid"].Value.ToString();
                     string hsn = searchGrid.Rows[i].Cells["hsn"].Value.ToString();
@@ -172,7 +172,7 @@ namespace SyviRen
                     else
                     {
                         this.LedgerQuery(ledgerNO.ToString(), lblAcID.Text, "0", CommanFunctions.FromIndianCurrencyFormat(txtCashcr2.Text).ToString(), CmbPayMode.Text);
-                        this.LedgerQuery(ledgerNO.ToString(), CmbPayMode.SelectedValue.ToString(), "0", CommanFunctions.FromIndianCurrencyFormat(txtCashcr2.Text).ToString(), CmbPayMode.Text);
+                        this.LedgerQuery(ledgerNO.ToString(), CmbPayMode.SelectedValue.ToString(), CommanFunctions.FromIndianCurrencyFormat(txtCashcr2.Text).ToString(), "0", CmbPayMode.Text);
 
                     }
 
@@ -325,12 +325,14 @@ namespace SyviRen
                 }
                 else
                 {
+                    QueryList.Clear();
                     System.Windows.Forms.MessageBox.Show("Operation Failed... Please try again");
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
+                QueryList.Clear();
+                System.Windows.Forms.MessageBox.Show("Operation Failed... " + ex.Message);
             }
 
         }
