@@ -188,7 +188,7 @@ namespace SyviRen
                     else
                     {
                         LedgerQuery(ledgerNO.ToString(), lblAcID.Text, "0", CommanFunctions.FromIndianCurrencyFormat(txtCashcr2.Text).ToString(), CmbPayMode.Text);
-                        LedgerQuery(ledgerNO.ToString(), CmbPayMode.SelectedValue.ToString(), "0", CommanFunctions.FromIndianCurrencyFormat(txtCashcr2.Text).ToString(), CmbPayMode.Text);
+                        LedgerQuery(ledgerNO.ToString(), CmbPayMode.SelectedValue.ToString(), CommanFunctions.FromIndianCurrencyFormat(txtCashcr2.Text).ToString(), "0", CmbPayMode.Text);
                     }
                 }
 
@@ -335,12 +335,14 @@ namespace SyviRen
                 }
                 else
                 {
+                    QueryList.Clear();
                     MessageBox.Show("Operation Failed... Please try again");
                 }
             }
             catch (Exception ex)
             {
-
+                QueryList.Clear();
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -434,7 +436,7 @@ namespace SyviRen
             }
             catch (Exception ex)
             {
-
+                MessageBox.Show(ex.Message);
             }
         }
 
