@@ -736,7 +736,8 @@ namespace SyviRen
                     }
                     else
                     {
-                        dataGridView1.DataSource = "0";
+                        dataGridView1.DataSource = null;
+                        txtUsedAmount.Text = "0";
                     }
                 }
                 catch { }
