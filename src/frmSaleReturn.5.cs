@@ -156,6 +156,7 @@ namespace SyviRen
                         {
                             frmMsgError msg = new frmMsgError("Sale Return already exist for selected transaction");
                             msg.ShowDialog();
+                            isSaleReturn = true;
                             textBox1.Text = fv.SaleReturnTrID;
                             searchGrid.Rows.Clear();
                             isloaded = false;
