@@ -755,11 +755,11 @@ namespace SyviRen
             // From here on, drawing coordinates and sizes are in inches.
             e.Graphics.PageUnit = GraphicsUnit.Inch;
             e.Graphics.TranslateTransform(
-                e.PageSettings.HardMarginX / e.Graphics.DpiX,
-                e.PageSettings.HardMarginY / e.Graphics.DpiY
+                e.PageSettings.HardMarginX / 100f,
+                e.PageSettings.HardMarginY / 100f
             );
 
-            float pageWidth = e.MarginBounds.Width / e.Graphics.DpiX;
+            float pageWidth = e.MarginBounds.Width / 100f;
 
             float leftMargin = 0.05f;
 
