@@ -637,7 +637,7 @@ namespace SyviRen
                     // = lbltrNO.Text, so an HSN sold at two rates gives two lines. lbltrNO.Text is
                     // inserted into the SQL text unquoted, so it must be a plain number for the
                     // query to parse.
-                    string q = "SELECT hsn, cgst_per, SUM(cgst_amt) AS cgstAmt, SUM(sgst_amt) AS sgstAmt FROM tb_trPerticular WHERE tr_no = " + lbltrNO.Text + " GROUP BY hsn, cgst_per";
+                    string q = "SELECT hsn, cgst_per, SUM(taxable) AS taxable, SUM(cgst_amt) AS cgstAmt, SUM(sgst_amt) AS sgstAmt FROM tb_trPerticular WHERE tr_no = " + lbltrNO.Text + " GROUP BY hsn, cgst_per";
                     DataTable dt = cf.fillcombobox(q);
                     foreach(DataRow row in dt.Rows)
                     {
@@ -647,7 +647,7 @@ namespace SyviRen
                         // cgst_per 2.5 prints 5 and 6 prints 12, because "0.##" drops trailing
                         // zeros.
                         decimal a3 = Convert.ToDecimal(row["cgst_per"]) * 2;            // per
-                        decimal a = (a1 + a2) * 2;               // taxable amount
+                        decimal a = Convert.ToDecimal(row["taxable"]);               // taxable amount
 
                         e.Graphics.DrawString(row["hsn"].ToString(), taxRowFont, brush, taxX_hsn, y);
                         e.Graphics.DrawString(CommanFunctions.ToIndianCurrencyFormat(Convert.ToDouble(a)), taxRowFont, brush, taxX_value, y);
@@ -1236,14 +1236,14 @@ namespace SyviRen
 
                     // One line per hsn and cgst_per pair among the stored rows for lbltrNO; the
                     // Tax % column again doubles cgst_per.
-                    string q = "SELECT hsn,cgst_per, SUM(cgst_amt) AS cgstAmt, SUM(sgst_amt) AS sgstAmt FROM tb_trPerticular WHERE tr_no = " + lbltrNO.Text + " GROUP BY hsn, cgst_per";
+                    string q = "SELECT hsn,cgst_per, SUM(taxable) AS taxable, SUM(cgst_amt) AS cgstAmt, SUM(sgst_amt) AS sgstAmt FROM tb_trPerticular WHERE tr_no = " + lbltrNO.Text + " GROUP BY hsn, cgst_per";
                     DataTable dt = cf.fillcombobox(q);
                     foreach (DataRow row in dt.Rows)
                     {
                         decimal a1 = Convert.ToDecimal(row["cgstAmt"]);         // cgst
                         decimal a2 = Convert.ToDecimal(row["sgstAmt"]);         // sgst
                         decimal a3 = Convert.ToDecimal(row["cgst_per"]) * 2;            // per
-                        decimal a = (a1 + a2) * 2;               // taxable amount
+                        decimal a = Convert.ToDecimal(row["taxable"]);               // taxable amount
 
                         e.Graphics.DrawString(row["hsn"].ToString(), taxRowFont, brush, taxX_hsn, y);
                         e.Graphics.DrawString(CommanFunctions.ToIndianCurrencyFormat(Convert.ToDouble(a)), taxRowFont, brush, taxX_value, y);
@@ -1858,14 +1858,14 @@ namespace SyviRen
 
                     y += 15;
 
-                    string q = "SELECT hsn, cgst_per, SUM(cgst_amt) AS cgstAmt, SUM(sgst_amt) AS sgstAmt FROM tb_trPerticular WHERE tr_no = " + lbltrNO.Text + " GROUP BY hsn, cgst_per";
+                    string q = "SELECT hsn, cgst_per, SUM(taxable) AS taxable, SUM(cgst_amt) AS cgstAmt, SUM(sgst_amt) AS sgstAmt FROM tb_trPerticular WHERE tr_no = " + lbltrNO.Text + " GROUP BY hsn, cgst_per";
                     DataTable dt = cf.fillcombobox(q);
                     foreach (DataRow row in dt.Rows)
                     {
                         decimal a1 = Convert.ToDecimal(row["cgstAmt"]);         // cgst
                         decimal a2 = Convert.ToDecimal(row["sgstAmt"]);         // sgst
                         decimal a3 = Convert.ToDecimal(row["cgst_per"]) * 2;            // per
-                        decimal a = (a1 + a2) * 2;               // taxable amount
+                        decimal a = Convert.ToDecimal(row["taxable"]);               // taxable amount
 
                         e.Graphics.DrawString(row["hsn"].ToString(), taxRowFont, brush, taxX_hsn, y);
                         e.Graphics.DrawString(CommanFunctions.ToIndianCurrencyFormat(Convert.ToDouble(a)), taxRowFont, brush, taxX_value, y);
@@ -2663,13 +2663,10 @@ namespace SyviRen
                         new RectangleF(midX, midY, printableWidth, addrSize.Height),
                         centerFmt
                     );
-                    // y is set right after this from the top line, name and address heights or the
-                    // 25 mm logo, whichever is taller, plus 5 mm. With 18 mm of text beside a
-                    // logo, y = 10 + 25 + 5 = 40.
+                    // y is set after the contact line from the top line, name, address and contact
+                    // heights or the 25 mm logo, whichever is taller, plus 5 mm. With 18 mm of
+                    // text beside a logo, y = 10 + 25 + 5 = 40.
                     leftColumnMaxY += addrSize.Height;
-
-                    // 🔽 After company details, FORCE to logo-bottom / right-column height
-                    y = topSectionStartY + Math.Max(midColumnMaxY, leftColumnMaxY) + 5f;
 
                     // 4️⃣ Mobile Numbers
                     string contactLine = "Contact : " + mobileNumber1;
@@ -2692,6 +2689,9 @@ namespace SyviRen
                         centerFmt
                     );
                     leftColumnMaxY += contactSize.Height + 1.5f;
+
+                    // 🔽 After company details, FORCE to logo-bottom / right-column height
+                    y = topSectionStartY + Math.Max(midColumnMaxY, leftColumnMaxY) + 5f;
 
                     // 🔻 Divider line below company block
                     float lineY1 = y - 2f;
@@ -3332,7 +3332,7 @@ namespace SyviRen
 
                     // One line per hsn and cgst_per pair among the stored rows for lbltrNO;
                     // lbltrNO.Text must be a plain number for the unquoted SQL to parse.
-                    string query = "SELECT hsn, cgst_per, SUM(cgst_amt) AS cgstamt, SUM(sgst_amt) AS sgstamt FROM tb_trPerticular WHERE tr_no = " + lbltrNO.Text + " GROUP BY hsn, cgst_per";
+                    string query = "SELECT hsn, cgst_per, SUM(taxable) AS taxable, SUM(cgst_amt) AS cgstamt, SUM(sgst_amt) AS sgstamt FROM tb_trPerticular WHERE tr_no = " + lbltrNO.Text + " GROUP BY hsn, cgst_per";
                     System.Data.DataTable dtAmount = cf.fillcombobox(query);
 
                     if (dtAmount.Rows.Count > 0)
@@ -3343,7 +3343,7 @@ namespace SyviRen
 
                             decimal cgst1 = Convert.ToDecimal(row["cgstamt"]);
                             decimal sgst1 = Convert.ToDecimal(row["sgstamt"]);
-                            decimal taxable1 = cgst1 + sgst1;
+                            decimal taxable1 = Convert.ToDecimal(row["taxable"]);
                             // decimal keeps the scale of the stored value through the doubling, so
                             // a cgst_per of 2.50 prints "5.00" while 2.5 prints "5". The thermal
                             // tables format the same value with "0.##" instead.
@@ -4139,7 +4139,7 @@ namespace SyviRen
                     y += 4f;
 
                     // SQL TAX
-                    string taxQuery = "SELECT hsn, cgst_per, SUM(cgst_amt) AS cgstamt, SUM(sgst_amt) AS sgstamt FROM tb_trPerticular WHERE tr_no = " + lbltrNO.Text + " GROUP BY hsn, cgst_per";
+                    string taxQuery = "SELECT hsn, cgst_per, SUM(taxable) AS taxable, SUM(cgst_amt) AS cgstamt, SUM(sgst_amt) AS sgstamt FROM tb_trPerticular WHERE tr_no = " + lbltrNO.Text + " GROUP BY hsn, cgst_per";
                     // One line per hsn and cgst_per pair among the stored rows for lbltrNO.
                     System.Data.DataTable TAX = cf.fillcombobox(taxQuery);
 
@@ -4151,7 +4151,7 @@ namespace SyviRen
 
                             decimal cgst1 = Convert.ToDecimal(row["cgstamt"]);
                             decimal sgst1 = Convert.ToDecimal(row["sgstamt"]);
-                            decimal taxable1 = cgst1 + sgst1;
+                            decimal taxable1 = Convert.ToDecimal(row["taxable"]);
                             // The doubled rate prints with decimal's default ToString, so the
                             // stored scale shows, e.g. 2.50 × 2 prints "5.00".
                             decimal taxPercent = Convert.ToDecimal(row["cgst_per"]) * 2;
