@@ -17,7 +17,7 @@ namespace SyviRen
             // built on each click, so nothing entered on the previous screen survives switching
             // away and back. This button opens the same payment-voucher screen as
             // paymentVoucherToolStripMenuItem_Click.
-            pnlcontainer.Controls.Clear();
+            ClearContainer();
             // Opens frmVouchers as the content of the panel; voucherType is the only thing that
             // differs between the payment and receipt entries.
             frmVouchers frm = new frmVouchers();
@@ -52,7 +52,7 @@ namespace SyviRen
 
         private void toolStripMenuItem1_Click(object sender, EventArgs e)
         {
-            pnlcontainer.Controls.Clear();
+            ClearContainer();
             // Same embedding steps as btMenu7_Click, with no settings passed in.
             fmSettingsFiled frm = new fmSettingsFiled();
             frm.FormBorderStyle = FormBorderStyle.None;
@@ -69,7 +69,7 @@ namespace SyviRen
 
         private void panel12_Click(object sender, EventArgs e)
         {
-            pnlcontainer.Controls.Clear();
+            ClearContainer();
             fmStockLabel frm = new fmStockLabel();
             frm.FormBorderStyle = FormBorderStyle.None;
             frm.TopLevel = false;
@@ -85,7 +85,7 @@ namespace SyviRen
 
         private void supplierMasterToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            pnlcontainer.Controls.Clear();
+            ClearContainer();
             fmSupplierMaster frm = new fmSupplierMaster();
             frm.FormBorderStyle = FormBorderStyle.None;
             frm.TopLevel = false;
@@ -101,7 +101,7 @@ namespace SyviRen
 
         private void customerMasterToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            pnlcontainer.Controls.Clear();
+            ClearContainer();
             fmCustomerMaster frm = new fmCustomerMaster();
             frm.FormBorderStyle = FormBorderStyle.None;
             frm.TopLevel = false;
@@ -112,7 +112,7 @@ namespace SyviRen
 
         private void bankMnasterToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            pnlcontainer.Controls.Clear();
+            ClearContainer();
             frmBankMaster frm = new frmBankMaster();
             frm.FormBorderStyle = FormBorderStyle.None;
             frm.TopLevel = false;
@@ -123,7 +123,7 @@ namespace SyviRen
 
         private void bankLoanMasterToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            pnlcontainer.Controls.Clear();
+            ClearContainer();
             frmBankLoanAccount frm = new frmBankLoanAccount();
             frm.FormBorderStyle = FormBorderStyle.None;
             frm.TopLevel = false;
@@ -134,7 +134,7 @@ namespace SyviRen
 
         private void employeeMasterToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            pnlcontainer.Controls.Clear();
+            ClearContainer();
             frmEmployeeMaster frm = new frmEmployeeMaster();
             frm.FormBorderStyle = FormBorderStyle.None;
             frm.TopLevel = false;
@@ -146,7 +146,7 @@ namespace SyviRen
 
         private void unsecuredLoanMasterToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            pnlcontainer.Controls.Clear();
+            ClearContainer();
             frmUnsecuredLoan frm = new frmUnsecuredLoan();
             frm.FormBorderStyle = FormBorderStyle.None;
             frm.TopLevel = false;
@@ -157,7 +157,7 @@ namespace SyviRen
 
         private void generalAccountMasterToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            pnlcontainer.Controls.Clear();
+            ClearContainer();
             frmGenralAccount frm = new frmGenralAccount();
             frm.FormBorderStyle = FormBorderStyle.None;
             frm.TopLevel = false;
@@ -168,7 +168,7 @@ namespace SyviRen
 
         private void expenceMasterToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            pnlcontainer.Controls.Clear();
+            ClearContainer();
             FrmExpenseAccMaster frm = new FrmExpenseAccMaster();
             frm.FormBorderStyle = FormBorderStyle.None;
             frm.TopLevel = false;
@@ -179,7 +179,7 @@ namespace SyviRen
 
         private void btMenu3_Click(object sender, EventArgs e)
         {
-            pnlcontainer.Controls.Clear();
+            ClearContainer();
             // Opens the item master screen; accountingMasterToolStripMenuItem_Click opens the same
             // form.
             frmItemMastNew frm = new frmItemMastNew();
@@ -192,7 +192,7 @@ namespace SyviRen
 
         private void toolStripMenuItem3_Click(object sender, EventArgs e)
         {
-            pnlcontainer.Controls.Clear();
+            ClearContainer();
             frmSalesMain frm = new frmSalesMain();
             frm.FormBorderStyle = FormBorderStyle.None;
             frm.TopLevel = false;
@@ -203,7 +203,7 @@ namespace SyviRen
 
         private void toolStripMenuItem4_Click(object sender, EventArgs e)
         {
-            pnlcontainer.Controls.Clear();
+            ClearContainer();
             // This entry, btMenu4_Click and saleToolStripMenuItem_Click all open frmPurchaseMaincs
             // the same way, without setting transactionType.
             frmPurchaseMaincs frm = new frmPurchaseMaincs();
@@ -216,7 +216,7 @@ namespace SyviRen
 
         private void purchaseDCToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            pnlcontainer.Controls.Clear();
+            ClearContainer();
             frmPurchaseMaincs frm = new frmPurchaseMaincs();
             frm.FormBorderStyle = FormBorderStyle.None;
             frm.TopLevel = false;
@@ -231,7 +231,7 @@ namespace SyviRen
 
         private void paymentVoucherToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            pnlcontainer.Controls.Clear();
+            ClearContainer();
             // Same screen and voucher type as btMenu7_Click.
             frmVouchers frm = new frmVouchers();
             frm.voucherType = "Payment";
@@ -244,7 +244,7 @@ namespace SyviRen
 
         private void recieptVoucherToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            pnlcontainer.Controls.Clear();
+            ClearContainer();
             frmVouchers frm = new frmVouchers();
             // The same voucher form is used for receipts; only this string differs from the
             // payment entries.
@@ -258,7 +258,7 @@ namespace SyviRen
 
         private void bankEntryToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            pnlcontainer.Controls.Clear();
+            ClearContainer();
             frmBankEntry frm = new frmBankEntry();
             frm.FormBorderStyle = FormBorderStyle.None;
             frm.TopLevel = false;
@@ -269,7 +269,7 @@ namespace SyviRen
 
         private void journalEntryToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            pnlcontainer.Controls.Clear();
+            ClearContainer();
             FrmJournalEntry frm = new FrmJournalEntry();
             frm.FormBorderStyle = FormBorderStyle.None;
             frm.TopLevel = false;
@@ -280,7 +280,7 @@ namespace SyviRen
 
         private void debitNoteToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            pnlcontainer.Controls.Clear();
+            ClearContainer();
             // One form serves both debit and credit notes, and the voucherType string is the only
             // difference between the two handlers. It is set before the Add, so it is in place
             // before the form is shown.
@@ -295,7 +295,7 @@ namespace SyviRen
 
         private void creditNoteToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            pnlcontainer.Controls.Clear();
+            ClearContainer();
             frmDebitCreditNote frm = new frmDebitCreditNote();
             frm.FormBorderStyle = FormBorderStyle.None;
             frm.TopLevel = false;
@@ -309,7 +309,7 @@ namespace SyviRen
         {
             // The panel is cleared even though petty cash opens as a modal dialog, so the content
             // area stays empty while the dialog is open and after it closes.
-            pnlcontainer.Controls.Clear();
+            ClearContainer();
             frmPettyCash frm = new frmPettyCash();
             // ShowDialog blocks this handler until the dialog is closed; the form is never added
             // to the panel.
@@ -318,7 +318,7 @@ namespace SyviRen
 
         private void btMenu4_Click(object sender, EventArgs e)
         {
-            pnlcontainer.Controls.Clear();
+            ClearContainer();
             frmPurchaseMaincs frm = new frmPurchaseMaincs();
             frm.FormBorderStyle = FormBorderStyle.None;
             frm.TopLevel = false;
@@ -329,7 +329,7 @@ namespace SyviRen
 
         private void toolStripMenuItem5_Click(object sender, EventArgs e)
         {
-            pnlcontainer.Controls.Clear();
+            ClearContainer();
             frmLedger frm = new frmLedger();
             frm.FormBorderStyle = FormBorderStyle.None;
             frm.TopLevel = false;
@@ -340,7 +340,7 @@ namespace SyviRen
 
         private void closingStockToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            pnlcontainer.Controls.Clear();
+            ClearContainer();
             frmstock frm = new frmstock();
             frm.FormBorderStyle = FormBorderStyle.None;
             frm.TopLevel = false;
@@ -352,7 +352,7 @@ namespace SyviRen
         private void stockDetailReportToolStripMenuItem_Click(object sender, EventArgs e)
         {
 
-            pnlcontainer.Controls.Clear();
+            ClearContainer();
             frmstockDetailReport frm = new frmstockDetailReport();
             frm.FormBorderStyle = FormBorderStyle.None;
             frm.TopLevel = false;
@@ -376,7 +376,7 @@ namespace SyviRen
 
         private void companyInfoToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            pnlcontainer.Controls.Clear();
+            ClearContainer();
             frmComapnyInfo frm = new frmComapnyInfo();
             frm.FormBorderStyle = FormBorderStyle.None;
             frm.TopLevel = false;
@@ -388,7 +388,7 @@ namespace SyviRen
         private void b2BReportsToolStripMenuItem_Click(object sender, EventArgs e)
         {
 
-            pnlcontainer.Controls.Clear();
+            ClearContainer();
             // One report form serves every GST return entry. ReportType and the heading are the
             // only values that change between entries, so a new entry needs both, as a matching
             // pair.
@@ -408,7 +408,7 @@ namespace SyviRen
 
         private void b2CReportsToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            pnlcontainer.Controls.Clear();
+            ClearContainer();
             frmRptGST frm = new frmRptGST();
             frm.FormBorderStyle = FormBorderStyle.None;
             frm.TopLevel = false;
@@ -423,7 +423,7 @@ namespace SyviRen
         private void b2CSAReportsToolStripMenuItem_Click(object sender, EventArgs e)
         {
 
-            pnlcontainer.Controls.Clear();
+            ClearContainer();
             frmRptGST frm = new frmRptGST();
             frm.FormBorderStyle = FormBorderStyle.None;
             frm.TopLevel = false;
@@ -437,7 +437,7 @@ namespace SyviRen
         private void b2BReportToolStripMenuItem_Click(object sender, EventArgs e)
         {
 
-            pnlcontainer.Controls.Clear();
+            ClearContainer();
             frmRptGST frm = new frmRptGST();
             frm.FormBorderStyle = FormBorderStyle.None;
             frm.TopLevel = false;
@@ -451,7 +451,7 @@ namespace SyviRen
         private void cDNRReportsToolStripMenuItem_Click(object sender, EventArgs e)
         {
 
-            pnlcontainer.Controls.Clear();
+            ClearContainer();
             frmRptGST frm = new frmRptGST();
             frm.FormBorderStyle = FormBorderStyle.None;
             frm.TopLevel = false;
@@ -464,7 +464,7 @@ namespace SyviRen
 
         private void cDNRReportToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            pnlcontainer.Controls.Clear();
+            ClearContainer();
             frmRptGST frm = new frmRptGST();
             frm.FormBorderStyle = FormBorderStyle.None;
             frm.TopLevel = false;
@@ -478,7 +478,7 @@ namespace SyviRen
         private void b2CSReportsToolStripMenuItem_Click(object sender, EventArgs e)
         {
 
-            pnlcontainer.Controls.Clear();
+            ClearContainer();
             frmRptGST frm = new frmRptGST();
             frm.FormBorderStyle = FormBorderStyle.None;
             frm.TopLevel = false;
@@ -492,7 +492,7 @@ namespace SyviRen
         private void toolStripMenuItem18_Click(object sender, EventArgs e)
         {
 
-            pnlcontainer.Controls.Clear();
+            ClearContainer();
             // The GST summary is a separate form and takes no report type.
             frmGSTSummary frm = new frmGSTSummary();
             frm.FormBorderStyle = FormBorderStyle.None;
@@ -504,7 +504,7 @@ namespace SyviRen
 
         private void btMenu5_Click(object sender, EventArgs e)
         {
-            pnlcontainer.Controls.Clear();
+            ClearContainer();
             // Same screen as saleReturnToolStripMenuItem_Click, including the focus step.
             frmSaleReturn frm = new frmSaleReturn();
             frm.FormBorderStyle = FormBorderStyle.None;
@@ -520,7 +520,7 @@ namespace SyviRen
 
         private void toolStripMenuItem19_Click(object sender, EventArgs e)
         {
-            pnlcontainer.Controls.Clear();
+            ClearContainer();
             frmDayBook frm = new frmDayBook();
             frm.FormBorderStyle = FormBorderStyle.None;
             frm.TopLevel = false;
@@ -533,7 +533,7 @@ namespace SyviRen
 
         private void toolStripMenuItem20_Click(object sender, EventArgs e)
         {
-            pnlcontainer.Controls.Clear();
+            ClearContainer();
             frmCashBook frm = new frmCashBook();
             frm.FormBorderStyle = FormBorderStyle.None;
             frm.TopLevel = false;
@@ -545,7 +545,7 @@ namespace SyviRen
 
         private void bankBookToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            pnlcontainer.Controls.Clear();
+            ClearContainer();
             frmBankBook frm = new frmBankBook();
             frm.FormBorderStyle = FormBorderStyle.None;
             frm.TopLevel = false;
@@ -556,7 +556,7 @@ namespace SyviRen
 
         private void saleReportToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            pnlcontainer.Controls.Clear();
+            ClearContainer();
             // One form serves both transaction reports. The heading label and transactionType are
             // set together and should name the same kind of transaction.
             frmTransactionReport frm = new frmTransactionReport();
@@ -571,7 +571,7 @@ namespace SyviRen
 
         private void purchaToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            pnlcontainer.Controls.Clear();
+            ClearContainer();
             // Same form as saleReportToolStripMenuItem_Click; only the heading and the
             // transactionType string differ.
             frmTransactionReport frm = new frmTransactionReport();
@@ -586,7 +586,7 @@ namespace SyviRen
 
         private void salesManCommissionToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            pnlcontainer.Controls.Clear();
+            ClearContainer();
             frmSalesManInfo frm = new frmSalesManInfo();
             frm.FormBorderStyle = FormBorderStyle.None;
             frm.TopLevel = false;
@@ -597,7 +597,7 @@ namespace SyviRen
 
         private void commissionReportToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            pnlcontainer.Controls.Clear();
+            ClearContainer();
             frmCommissionReport frm = new frmCommissionReport();
             frm.FormBorderStyle = FormBorderStyle.None;
             frm.TopLevel = false;
@@ -608,7 +608,7 @@ namespace SyviRen
 
         private void toolStripMenuItem10_Click(object sender, EventArgs e)
         {
-            pnlcontainer.Controls.Clear();
+            ClearContainer();
             frmReportSalePurchase frm = new frmReportSalePurchase();
             frm.FormBorderStyle = FormBorderStyle.None;
             frm.TopLevel = false;
@@ -619,7 +619,7 @@ namespace SyviRen
 
         private void toolStripMenuItem11_Click(object sender, EventArgs e)
         {
-            pnlcontainer.Controls.Clear();
+            ClearContainer();
             frmReportProfit frm = new frmReportProfit();
             frm.FormBorderStyle = FormBorderStyle.None;
             frm.TopLevel = false;
@@ -630,7 +630,7 @@ namespace SyviRen
 
         private void toolStripMenuItem12_Click(object sender, EventArgs e)
         {
-            pnlcontainer.Controls.Clear();
+            ClearContainer();
             frmOutstanding frm = new frmOutstanding();
             frm.FormBorderStyle = FormBorderStyle.None;
             frm.TopLevel = false;
@@ -641,7 +641,7 @@ namespace SyviRen
 
         private void toolStripMenuItem13_Click(object sender, EventArgs e)
         {
-            pnlcontainer.Controls.Clear();
+            ClearContainer();
             // Focus is given after the form is shown, as in btMenu5_Click.
             frmDeadStock frm = new frmDeadStock();
             frm.FormBorderStyle = FormBorderStyle.None;
@@ -654,7 +654,7 @@ namespace SyviRen
 
         private void saleReturnToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            pnlcontainer.Controls.Clear();
+            ClearContainer();
             frmSaleReturn frm = new frmSaleReturn();
             frm.FormBorderStyle = FormBorderStyle.None;
             frm.TopLevel = false;
@@ -666,7 +666,7 @@ namespace SyviRen
 
         private void purchaseReturnToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            pnlcontainer.Controls.Clear();
+            ClearContainer();
             frmPurchaseReturn frm = new frmPurchaseReturn();
             frm.FormBorderStyle = FormBorderStyle.None;
             frm.TopLevel = false;
@@ -682,7 +682,7 @@ namespace SyviRen
             // already run, a failure after it leaves the panel empty.
             try
             {
-                pnlcontainer.Controls.Clear();
+                ClearContainer();
                 frmRewardSetting frm = new frmRewardSetting();
                 frm.FormBorderStyle = FormBorderStyle.None;
                 frm.TopLevel = false;
@@ -700,7 +700,7 @@ namespace SyviRen
             // after Clear, the panel is left empty and nothing is shown.
             try
             {
-                pnlcontainer.Controls.Clear();
+                ClearContainer();
                 frmCouponReports frm = new frmCouponReports();
                 frm.FormBorderStyle = FormBorderStyle.None;
                 frm.TopLevel = false;
@@ -719,7 +719,7 @@ namespace SyviRen
 
         private void saleToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            pnlcontainer.Controls.Clear();
+            ClearContainer();
             // Opens frmPurchaseMaincs the same way as btMenu4_Click.
             frmPurchaseMaincs frm = new frmPurchaseMaincs();
             frm.FormBorderStyle = FormBorderStyle.None;
@@ -731,7 +731,7 @@ namespace SyviRen
 
         private void trailBalanceToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            pnlcontainer.Controls.Clear();
+            ClearContainer();
             frmTrialBalance frm = new frmTrialBalance();
             frm.FormBorderStyle = FormBorderStyle.None;
             frm.TopLevel = false;
@@ -742,7 +742,7 @@ namespace SyviRen
 
         private void profitAndLoassAccountToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            pnlcontainer.Controls.Clear();
+            ClearContainer();
             // Unlike the other screens, this one receives the content panel itself through its
             // constructor. It is still added and docked here like the rest.
             frmProfitLoss frm = new frmProfitLoss(pnlcontainer);
@@ -765,7 +765,7 @@ namespace SyviRen
 
         private void accountingMasterToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            pnlcontainer.Controls.Clear();
+            ClearContainer();
             // Same item master screen as btMenu3_Click.
             frmItemMastNew frm = new frmItemMastNew();
             frm.FormBorderStyle = FormBorderStyle.None;

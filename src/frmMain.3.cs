@@ -15,7 +15,7 @@ namespace SyviRen
             // Clearing first leaves the panel empty. The screen added below is then its only
             // child, so Controls[0] refers to it. Without the clear, Add would append after the
             // old screen and Controls[0] would still be the old one.
-            pnlcontainer.Controls.Clear();
+            ClearContainer();
             frmMasterGeneral frmGeneralFileMaster = new frmMasterGeneral();
             // A hosted form has no title bar or frame of its own, so it reads as part of the main
             // window rather than a window inside it.
@@ -36,7 +36,7 @@ namespace SyviRen
         #region Customer Master
         private void customerMasterToolStripMenuItem1_Click(object sender, EventArgs e)
         {
-            pnlcontainer.Controls.Clear();
+            ClearContainer();
             fmCustomerMaster frmcustmaster = new fmCustomerMaster();
             frmcustmaster.FormBorderStyle = FormBorderStyle.None;
             frmcustmaster.TopLevel = false;
@@ -50,7 +50,7 @@ namespace SyviRen
         #region Supplier Master
         private void supplierMasterToolStripMenuItem1_Click(object sender, EventArgs e)
         {
-            pnlcontainer.Controls.Clear();
+            ClearContainer();
             fmSupplierMaster frmsuppmaster = new fmSupplierMaster();
             frmsuppmaster.FormBorderStyle = FormBorderStyle.None;
             frmsuppmaster.TopLevel = false;
@@ -64,7 +64,7 @@ namespace SyviRen
         #region Bank Master
         private void bankMasterToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            pnlcontainer.Controls.Clear();
+            ClearContainer();
             frmBankMaster frmBankMaster = new frmBankMaster();
             frmBankMaster.FormBorderStyle = FormBorderStyle.None;
             frmBankMaster.TopLevel = false;
@@ -78,7 +78,7 @@ namespace SyviRen
         #region Bank Loan Account Master
         private void bankLoanMasterToolStripMenuItem1_Click(object sender, EventArgs e)
         {
-            pnlcontainer.Controls.Clear();
+            ClearContainer();
             frmBankLoanAccount frmBankLoan = new frmBankLoanAccount();
             frmBankLoan.FormBorderStyle = FormBorderStyle.None;
             frmBankLoan.TopLevel = false;
@@ -92,7 +92,7 @@ namespace SyviRen
         #region Expense Master
         private void expenseMasterToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            pnlcontainer.Controls.Clear();
+            ClearContainer();
             FrmExpenseAccMaster frmExpenseAccMaster = new FrmExpenseAccMaster();
             frmExpenseAccMaster.FormBorderStyle = FormBorderStyle.None;
             frmExpenseAccMaster.TopLevel = false;
@@ -106,7 +106,7 @@ namespace SyviRen
         #region UnSecured Loan Master
         private void unSecuredLoanMasterToolStripMenuItem1_Click(object sender, EventArgs e)
         {
-            pnlcontainer.Controls.Clear();
+            ClearContainer();
             frmUnsecuredLoan frmUnsecuredLoan = new frmUnsecuredLoan();
             frmUnsecuredLoan.FormBorderStyle = FormBorderStyle.None;
             frmUnsecuredLoan.TopLevel = false;
@@ -121,7 +121,7 @@ namespace SyviRen
         #region General Account Master
         private void genralAccountMasterToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            pnlcontainer.Controls.Clear();
+            ClearContainer();
             frmGenralAccount frmGeneralAccount = new frmGenralAccount();
             frmGeneralAccount.FormBorderStyle = FormBorderStyle.None;
             frmGeneralAccount.TopLevel = false;
@@ -135,7 +135,7 @@ namespace SyviRen
         #region Employee Master
         private void employeeMasterToolStripMenuItem1_Click(object sender, EventArgs e)
         {
-            pnlcontainer.Controls.Clear();
+            ClearContainer();
             frmEmployeeMaster frmEmployee = new frmEmployeeMaster();
             frmEmployee.FormBorderStyle = FormBorderStyle.None;
             frmEmployee.TopLevel = false;
@@ -149,7 +149,7 @@ namespace SyviRen
 
         private void barcodeMasterToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            pnlcontainer.Controls.Clear();
+            ClearContainer();
             fmStockLabel frmBarcode = new fmStockLabel();
             frmBarcode.FormBorderStyle = FormBorderStyle.None;
             frmBarcode.TopLevel = false;
@@ -166,7 +166,7 @@ namespace SyviRen
         /// </summary>
         private void salesManCommissionMasterToolStripMenuItem1_Click(object sender, EventArgs e)
         {
-            pnlcontainer.Controls.Clear();
+            ClearContainer();
             frmSalesManInfo frmSalesManInfo = new frmSalesManInfo();
             frmSalesManInfo.FormBorderStyle = FormBorderStyle.None;
             frmSalesManInfo.TopLevel = false;
@@ -181,7 +181,7 @@ namespace SyviRen
         #region Purchase DC
         private void purchaseDCToolStripMenuItem1_Click(object sender, EventArgs e)
         {
-            pnlcontainer.Controls.Clear();
+            ClearContainer();
             // The purchase entry form also serves Purchase DC. Only the heading and
             // transactionType set here tell it which one it is.
             frmPurchaseMaincs frmPurchaseDC = new frmPurchaseMaincs();
@@ -202,7 +202,7 @@ namespace SyviRen
         #region Purchase Return
         private void purchaseReturnToolStripMenuItem1_Click(object sender, EventArgs e)
         {
-            pnlcontainer.Controls.Clear();
+            ClearContainer();
             frmPurchaseReturn frmPurchaseReturn = new frmPurchaseReturn();
             frmPurchaseReturn.FormBorderStyle = FormBorderStyle.None;
             frmPurchaseReturn.TopLevel = false;
@@ -220,7 +220,7 @@ namespace SyviRen
         #region Sale
         private void saleToolStripMenuItem1_Click(object sender, EventArgs e)
         {
-            pnlcontainer.Controls.Clear();
+            ClearContainer();
             frmSalesMain frmSales = new frmSalesMain();
             frmSales.FormBorderStyle = FormBorderStyle.None;
             frmSales.TopLevel = false;
@@ -235,7 +235,7 @@ namespace SyviRen
         #region Sale Return
         private void saleReturnToolStripMenuItem1_Click(object sender, EventArgs e)
         {
-            pnlcontainer.Controls.Clear();
+            ClearContainer();
             frmSaleReturn frmSaleReturn = new frmSaleReturn();
             frmSaleReturn.FormBorderStyle = FormBorderStyle.None;
             frmSaleReturn.TopLevel = false;
@@ -252,7 +252,7 @@ namespace SyviRen
         #region PaYment Voucher
         private void paymentVoucherToolStripMenuItem1_Click(object sender, EventArgs e)
         {
-            pnlcontainer.Controls.Clear();
+            ClearContainer();
             // frmVouchers handles both payment and receipt vouchers. voucherType is the only thing
             // that separates the two menu items.
             frmVouchers frmVouchers = new frmVouchers();
@@ -270,7 +270,7 @@ namespace SyviRen
         #region Receipt Vouvher
         private void receiptVoucherToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            pnlcontainer.Controls.Clear();
+            ClearContainer();
             frmVouchers frmVouchers = new frmVouchers();
             // Receipt mode of the same voucher screen. The btMenu6 shortcut builds exactly this
             // screen too, so keep the two in step.
@@ -287,7 +287,7 @@ namespace SyviRen
         #region Bank Entry
         private void bankEntryToolStripMenuItem1_Click(object sender, EventArgs e)
         {
-            pnlcontainer.Controls.Clear();
+            ClearContainer();
             frmBankEntry frmBankEntry = new frmBankEntry();
             frmBankEntry.FormBorderStyle = FormBorderStyle.None;
             frmBankEntry.TopLevel = false;
@@ -301,7 +301,7 @@ namespace SyviRen
         #region Debit Note
         private void debitNoteToolStripMenuItem1_Click(object sender, EventArgs e)
         {
-            pnlcontainer.Controls.Clear();
+            ClearContainer();
             // frmDebitCreditNote serves both note types. Here voucherType is set after TopLevel
             // but still before the form is added or shown.
             frmDebitCreditNote frmCreditDebitNote = new frmDebitCreditNote();
@@ -318,7 +318,7 @@ namespace SyviRen
         #region Credit Note
         private void creditNoteToolStripMenuItem1_Click(object sender, EventArgs e)
         {
-            pnlcontainer.Controls.Clear();
+            ClearContainer();
             frmDebitCreditNote frmCreditDebitNote = new frmDebitCreditNote();
             frmCreditDebitNote.FormBorderStyle = FormBorderStyle.None;
             frmCreditDebitNote.TopLevel = false;
@@ -339,7 +339,7 @@ namespace SyviRen
         {
             // The panel is cleared even though nothing is put back into it. The main window
             // therefore shows an empty panel while the dialog is open and after it closes.
-            pnlcontainer.Controls.Clear();
+            ClearContainer();
             frmPettyCash frmPettyCash = new frmPettyCash();
             // ShowDialog blocks this handler until the petty cash window closes, and the rest of
             // the main window takes no input until then.
@@ -355,7 +355,7 @@ namespace SyviRen
         #region Journal Entry
         private void journalEntryToolStripMenuItem1_Click(object sender, EventArgs e)
         {
-            pnlcontainer.Controls.Clear();
+            ClearContainer();
             FrmJournalEntry frmJournalEntry = new FrmJournalEntry();
             frmJournalEntry.FormBorderStyle = FormBorderStyle.None;
             frmJournalEntry.TopLevel = false;
@@ -369,7 +369,7 @@ namespace SyviRen
         #region Ledger Report 
         private void ledgerReportToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            pnlcontainer.Controls.Clear();
+            ClearContainer();
             frmLedger frmLedger = new frmLedger();
             frmLedger.FormBorderStyle = FormBorderStyle.None;
             frmLedger.TopLevel = false;
@@ -388,7 +388,7 @@ namespace SyviRen
         #region Closing Stock
         private void closingStockToolStripMenuItem1_Click(object sender, EventArgs e)
         {
-            pnlcontainer.Controls.Clear();
+            ClearContainer();
             // The closing stock screen. The button2 shortcut opens the same form with the same
             // setup.
             frmstock frmstock = new frmstock();
@@ -403,7 +403,7 @@ namespace SyviRen
 
         private void stockDetailToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            pnlcontainer.Controls.Clear();
+            ClearContainer();
             frmstockDetailReport fmStockDetail = new frmstockDetailReport();
             fmStockDetail.FormBorderStyle = FormBorderStyle.None;
             fmStockDetail.TopLevel = false;
@@ -415,7 +415,7 @@ namespace SyviRen
 
         private void summaryReportToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            pnlcontainer.Controls.Clear();
+            ClearContainer();
             // GST summary is a separate form from the section-wise GST reports that follow.
             frmGSTSummary fmGSTSummary = new frmGSTSummary();
             fmGSTSummary.FormBorderStyle = FormBorderStyle.None;
@@ -428,7 +428,7 @@ namespace SyviRen
 
         private void b2BReportsToolStripMenuItem1_Click(object sender, EventArgs e)
         {
-            pnlcontainer.Controls.Clear();
+            ClearContainer();
             // Every GST return section below reuses frmRptGST. ReportType selects the section, and
             // lblVoucherType only sets the heading the user sees.
             frmRptGST frmGSTReport = new frmRptGST();
@@ -446,7 +446,7 @@ namespace SyviRen
 
         private void b2CLReportsToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            pnlcontainer.Controls.Clear();
+            ClearContainer();
             frmRptGST frmGSTReport = new frmRptGST();
             frmGSTReport.FormBorderStyle = FormBorderStyle.None;
             frmGSTReport.TopLevel = false;
@@ -462,7 +462,7 @@ namespace SyviRen
 
         private void b2CSReportsToolStripMenuItem1_Click(object sender, EventArgs e)
         {
-            pnlcontainer.Controls.Clear();
+            ClearContainer();
             frmRptGST frmGSTReport = new frmRptGST();
             frmGSTReport.FormBorderStyle = FormBorderStyle.None;
             frmGSTReport.TopLevel = false;
@@ -477,7 +477,7 @@ namespace SyviRen
 
         private void b2CSAReportsToolStripMenuItem1_Click(object sender, EventArgs e)
         {
-            pnlcontainer.Controls.Clear();
+            ClearContainer();
             frmRptGST frmGSTReport = new frmRptGST();
             frmGSTReport.FormBorderStyle = FormBorderStyle.None;
             frmGSTReport.TopLevel = false;
@@ -492,7 +492,7 @@ namespace SyviRen
 
         private void cDNRReportsToolStripMenuItem1_Click(object sender, EventArgs e)
         {
-            pnlcontainer.Controls.Clear();
+            ClearContainer();
             frmRptGST frmGSTReport = new frmRptGST();
             frmGSTReport.FormBorderStyle = FormBorderStyle.None;
             frmGSTReport.TopLevel = false;
@@ -507,7 +507,7 @@ namespace SyviRen
 
         private void b2BReportToolStripMenuItem1_Click(object sender, EventArgs e)
         {
-            pnlcontainer.Controls.Clear();
+            ClearContainer();
             frmRptGST frmGSTReport = new frmRptGST();
             frmGSTReport.FormBorderStyle = FormBorderStyle.None;
             frmGSTReport.TopLevel = false;
@@ -523,7 +523,7 @@ namespace SyviRen
 
         private void cDNRReportToolStripMenuItem1_Click(object sender, EventArgs e)
         {
-            pnlcontainer.Controls.Clear();
+            ClearContainer();
             frmRptGST frmGSTReport = new frmRptGST();
             frmGSTReport.FormBorderStyle = FormBorderStyle.None;
             frmGSTReport.TopLevel = false;
@@ -538,7 +538,7 @@ namespace SyviRen
 
         private void purchaseReportToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            pnlcontainer.Controls.Clear();
+            ClearContainer();
             // frmTransactionReport is shared by the purchase and sale reports. transactionType
             // decides which one it shows.
             frmTransactionReport frmPurchaseRpt = new frmTransactionReport();
@@ -556,7 +556,7 @@ namespace SyviRen
 
         private void saleReportToolStripMenuItem1_Click(object sender, EventArgs e)
         {
-            pnlcontainer.Controls.Clear();
+            ClearContainer();
             frmTransactionReport frmPurchaseRpt = new frmTransactionReport();
             frmPurchaseRpt.lblReportype.Text = "Sale Report";
             // Sale mode of the shared transaction report. The variable name is carried over from
@@ -587,7 +587,7 @@ namespace SyviRen
 
         private void salesManCommissionToolStripMenuItem1_Click(object sender, EventArgs e)
         {
-            pnlcontainer.Controls.Clear();
+            ClearContainer();
             // The commission report screen, not the salesman commission master.
             frmCommissionReport fmCR = new frmCommissionReport();
             fmCR.FormBorderStyle = FormBorderStyle.None;
@@ -602,7 +602,7 @@ namespace SyviRen
 
         private void itemSalePurchaseReportToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            pnlcontainer.Controls.Clear();
+            ClearContainer();
             frmReportSalePurchase fmRSP = new frmReportSalePurchase();
             fmRSP.FormBorderStyle = FormBorderStyle.None;
             fmRSP.TopLevel = false;
@@ -614,7 +614,7 @@ namespace SyviRen
 
         private void profitReportToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            pnlcontainer.Controls.Clear();
+            ClearContainer();
             frmReportProfit fmRP = new frmReportProfit();
             fmRP.FormBorderStyle = FormBorderStyle.None;
             fmRP.TopLevel = false;
@@ -626,7 +626,7 @@ namespace SyviRen
 
         private void outstandingReportToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            pnlcontainer.Controls.Clear();
+            ClearContainer();
             frmOutstanding fmRO = new frmOutstanding();
             fmRO.FormBorderStyle = FormBorderStyle.None;
             fmRO.TopLevel = false;
@@ -638,7 +638,7 @@ namespace SyviRen
 
         private void deadStockToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            pnlcontainer.Controls.Clear();
+            ClearContainer();
             // Dead stock report. The button3 shortcut opens the same screen in the same way,
             // including the focus call.
             frmDeadStock fmDeadStock = new frmDeadStock();
@@ -661,7 +661,7 @@ namespace SyviRen
             // discarded. The user gets no message, and the panel may be left empty.
             try
             {
-                pnlcontainer.Controls.Clear();
+                ClearContainer();
                 frmCouponReports fmCoupons = new frmCouponReports();
                 fmCoupons.FormBorderStyle = FormBorderStyle.None;
                 fmCoupons.TopLevel = false;
@@ -676,7 +676,7 @@ namespace SyviRen
 
         private void dayBookToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            pnlcontainer.Controls.Clear();
+            ClearContainer();
             frmDayBook frmDayBook = new frmDayBook();
             frmDayBook.FormBorderStyle = FormBorderStyle.None;
             frmDayBook.TopLevel = false;
@@ -688,7 +688,7 @@ namespace SyviRen
 
         private void cashBookToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            pnlcontainer.Controls.Clear();
+            ClearContainer();
             frmCashBook frmCashBook = new frmCashBook();
             frmCashBook.FormBorderStyle = FormBorderStyle.None;
             frmCashBook.TopLevel = false;
@@ -700,7 +700,7 @@ namespace SyviRen
 
         private void bankBookToolStripMenuItem1_Click(object sender, EventArgs e)
         {
-            pnlcontainer.Controls.Clear();
+            ClearContainer();
             frmBankBook frmBankBook = new frmBankBook();
             frmBankBook.FormBorderStyle = FormBorderStyle.None;
             frmBankBook.TopLevel = false;
@@ -712,7 +712,7 @@ namespace SyviRen
 
         private void balanceSheetToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            pnlcontainer.Controls.Clear();
+            ClearContainer();
             // The form's constructor receives the same panel that will host it.
             frmProfitLoss frmProfitLoss = new frmProfitLoss(pnlcontainer);
             // The same form class serves profit and loss and the balance sheet. This flag selects
@@ -730,7 +730,7 @@ namespace SyviRen
 
         private void companyInfoToolStripMenuItem1_Click(object sender, EventArgs e)
         {
-            pnlcontainer.Controls.Clear();
+            ClearContainer();
             frmComapnyInfo frmCompanyInfo = new frmComapnyInfo();
             frmCompanyInfo.FormBorderStyle = FormBorderStyle.None;
             frmCompanyInfo.TopLevel = false;
@@ -748,7 +748,7 @@ namespace SyviRen
         {
             try
             {
-                pnlcontainer.Controls.Clear();
+                ClearContainer();
                 frmRewardSetting fmRewSett = new frmRewardSetting();
                 fmRewSett.FormBorderStyle = FormBorderStyle.None;
                 fmRewSett.TopLevel = false;
@@ -767,7 +767,7 @@ namespace SyviRen
         /// </summary>
         private void pettyCashReportToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            pnlcontainer.Controls.Clear();
+            ClearContainer();
             frmReportPettycash fmPetty = new frmReportPettycash();
             fmPetty.FormBorderStyle = FormBorderStyle.None;
             fmPetty.TopLevel = false;
@@ -784,7 +784,7 @@ namespace SyviRen
         /// </summary>
         private void pettyCashReportToolStripMenuItem1_Click(object sender, EventArgs e)
         {
-            pnlcontainer.Controls.Clear();
+            ClearContainer();
             frmReportPettycash fmPetty = new frmReportPettycash();
             fmPetty.FormBorderStyle = FormBorderStyle.None;
             fmPetty.TopLevel = false;
@@ -806,7 +806,7 @@ namespace SyviRen
         /// </summary>
         private void btMenu6_Click(object sender, EventArgs e)
         {
-            pnlcontainer.Controls.Clear();
+            ClearContainer();
             frmVouchers frmVouchers = new frmVouchers();
             frmVouchers.voucherType = "Receipt";
             frmVouchers.FormBorderStyle = FormBorderStyle.None;
@@ -823,7 +823,7 @@ namespace SyviRen
         /// </summary>
         private void button1_Click_1(object sender, EventArgs e)
         {
-            pnlcontainer.Controls.Clear();
+            ClearContainer();
             frmPettyCash frmPettyCash = new frmPettyCash();
             frmPettyCash.ShowDialog();
 
@@ -836,7 +836,7 @@ namespace SyviRen
         /// </summary>
         private void button2_Click(object sender, EventArgs e)
         {
-            pnlcontainer.Controls.Clear();
+            ClearContainer();
             frmstock frmstock = new frmstock();
             frmstock.FormBorderStyle = FormBorderStyle.None;
             frmstock.TopLevel = false;
@@ -852,7 +852,7 @@ namespace SyviRen
         /// </summary>
         private void button3_Click(object sender, EventArgs e)
         {
-            pnlcontainer.Controls.Clear();
+            ClearContainer();
             frmDeadStock fmDeadStock = new frmDeadStock();
             fmDeadStock.FormBorderStyle = FormBorderStyle.None;
             fmDeadStock.TopLevel = false;
@@ -868,7 +868,7 @@ namespace SyviRen
         /// </summary>
         private void button4_Click(object sender, EventArgs e)
         {
-            pnlcontainer.Controls.Clear();
+            ClearContainer();
             frmReportProfit fmRP = new frmReportProfit();
             fmRP.FormBorderStyle = FormBorderStyle.None;
             fmRP.TopLevel = false;
@@ -883,7 +883,7 @@ namespace SyviRen
         /// </summary>
         private void button5_Click(object sender, EventArgs e)
         {
-            pnlcontainer.Controls.Clear();
+            ClearContainer();
             frmLedger frmLedger = new frmLedger();
             frmLedger.FormBorderStyle = FormBorderStyle.None;
             frmLedger.TopLevel = false;
@@ -899,7 +899,7 @@ namespace SyviRen
         /// </summary>
         private void button6_Click(object sender, EventArgs e)
         {
-            pnlcontainer.Controls.Clear();
+            ClearContainer();
             fmStockLabel frmBarcode = new fmStockLabel();
             frmBarcode.FormBorderStyle = FormBorderStyle.None;
             frmBarcode.TopLevel = false;
@@ -917,7 +917,7 @@ namespace SyviRen
         {
             try
             {
-                pnlcontainer.Controls.Clear();
+                ClearContainer();
                 frmCouponReports fmCoupons = new frmCouponReports();
                 fmCoupons.FormBorderStyle = FormBorderStyle.None;
                 fmCoupons.TopLevel = false;

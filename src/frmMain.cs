@@ -399,7 +399,7 @@ namespace SyviRen
         {
             // Clearing first leaves only one embedded screen in the container and keeps the new
             // one at index 0 for the lines below.
-            pnlcontainer.Controls.Clear();
+            ClearContainer();
             frmSalesMain f17 = new frmSalesMain();
             // No border, so the embedded screen looks like part of the main window.
             f17.FormBorderStyle = FormBorderStyle.None;
@@ -425,7 +425,7 @@ namespace SyviRen
         /// </summary>
         private void panel14_Click(object sender, EventArgs e)
         {
-            pnlcontainer.Controls.Clear();
+            ClearContainer();
             frmMasterGeneral f17 = new frmMasterGeneral();
             f17.FormBorderStyle = FormBorderStyle.None;
             f17.TopLevel = false;
@@ -524,7 +524,7 @@ namespace SyviRen
         /// </summary>
         private void pnitemMaster_Click(object sender, EventArgs e)
         {
-            pnlcontainer.Controls.Clear();
+            ClearContainer();
 
             frmItemMastNew f17 = new frmItemMastNew();
             f17.FormBorderStyle = FormBorderStyle.None;
@@ -540,7 +540,7 @@ namespace SyviRen
         /// </summary>
         private void btMenu1_Click(object sender, EventArgs e)
         {
-            pnlcontainer.Controls.Clear();
+            ClearContainer();
             frmNavigation f17 = new frmNavigation();
             f17.FormBorderStyle = FormBorderStyle.None;
             f17.TopLevel = false;
