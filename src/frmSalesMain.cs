@@ -2541,8 +2541,8 @@ namespace SyviRen
                     // points.
                     e.Graphics.PageUnit = System.Drawing.GraphicsUnit.Millimeter;
                     e.Graphics.TranslateTransform(
-                        -e.PageSettings.HardMarginX * 25.4f / e.Graphics.DpiX,
-                        -e.PageSettings.HardMarginY * 25.4f / e.Graphics.DpiY
+                        -e.PageSettings.HardMarginX * 25.4f / 100f,
+                        -e.PageSettings.HardMarginY * 25.4f / 100f
                     );
 
                     // ---------- PAGE GEOMETRY ----------
@@ -3634,8 +3634,8 @@ namespace SyviRen
                     e.Graphics.ResetTransform();
                     e.Graphics.PageUnit = System.Drawing.GraphicsUnit.Millimeter;
                     e.Graphics.TranslateTransform(
-                            -e.PageSettings.HardMarginX * 25.4f / e.Graphics.DpiX,
-                             -e.PageSettings.HardMarginY * 25.4f / e.Graphics.DpiY
+                            -e.PageSettings.HardMarginX * 25.4f / 100f,
+                             -e.PageSettings.HardMarginY * 25.4f / 100f
                                                     );
 
                     // PAGE GEOMETRY (mm)
