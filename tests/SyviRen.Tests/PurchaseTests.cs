@@ -375,6 +375,41 @@ namespace SyviRen.Tests
             Assert.Equal(138m, Num(TestApp.Sql("SELECT DR FROM tb_Ledger WHERE AC_ID = 11").Rows[0][0]));
         }
 
+        static void AddCharge(frmPurchaseMaincs frm, int on, string amount, string gstPercent = "", string gst = "")
+        {
+            TestApp.Call(frm, "button5_Click");
+            F<ComboBox>(frm, "cbTaxAcc").SelectedValue = 101;
+            F<ComboBox>(frm, "cbChargeOn").SelectedIndex = on;
+            Set(frm, "txtchargeAmt", amount);
+            Set(frm, "txtchargeGStPercent", gstPercent);
+            Set(frm, "txtChargeGst", gst);
+            TestApp.Call(frm, "button2_Click");
+        }
+
+        [Fact]
+        public void Charges_KeepTheirOwnSerial_AndANewLineReappliesTheirPercentOnTheirBase()
+        {
+            frmPurchaseMaincs frm = Open();
+            ChooseSupplier(frm);
+            F<CheckBox>(frm, "checkBox3").Checked = true;
+            AddLine(frm, "Shirt-Slim-Zara-Men-D12", "2", "500", "", "12");
+            // Of three charges on the total, the first and then the second are removed: the third stays.
+            AddCharge(frm, 0, "10");
+            AddCharge(frm, 0, "20");
+            TestApp.Call(frm, "Bd_Click", new Button { Name = "b11" }, EventArgs.Empty);
+            F<CheckBox>(frm, "checkBox2").Checked = true;
+            AddCharge(frm, 0, "100", "18", "18");
+            F<CheckBox>(frm, "checkBox2").Checked = false;
+            TestApp.Call(frm, "Bd_Click", new Button { Name = "b12" }, EventArgs.Empty);
+            // 10 % of the net amount 1100.
+            AddCharge(frm, 1, "110");
+            AddLine(frm, "Jeans-Regular-Levis-Men-D1", "2", "500", "", "12", "32");
+            Save(frm);
+            DataTable taxes = TestApp.Sql("SELECT charge_on, amt, igst_per, igst_amt FROM tb_trTaxes ORDER BY charge_on DESC");
+            Assert.Equal(new object[] { "Total Amount", 200m, 18m, 36m }, taxes.Rows[0].ItemArray.Select((v, i) => i == 0 ? v : Num(v)).ToArray());
+            Assert.Equal(new object[] { "Net Amount", 220m }, taxes.Rows[1].ItemArray.Take(2).Select((v, i) => i == 0 ? v : Num(v)).ToArray());
+        }
+
         [Fact]
         public void AddLineWithoutQuantity_IsRefused()
         {
