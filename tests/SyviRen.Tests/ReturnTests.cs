@@ -114,13 +114,17 @@ namespace SyviRen.Tests
             TestApp.Fresh();
             SeedSale();
             SaveSaleReturn();
+            TestApp.Exec("INSERT INTO tb_AcMaster (Ac_ID, Account_Name, Under) VALUES (70, 'HDFC', 'Bank Accounts')");
 
             frmSaleReturn f = ReopenSaleReturn();
             Assert.Equal("2", C<Label>(f, "lbltrNO").Text);
             ChangeSaleQty(f, "2");
+            // The rest of the credit is refunded from the bank, which is credited as cash would be.
+            C<ComboBox>(f, "CmbPayMode").SelectedValue = "70";
             Assert.Contains(TestApp.Dialogs(() => TestApp.Call(f, "button1_Click")), t => t.Contains("Sale Return Recorded Successfully"));
             f.Close();
             Assert.Equal(2.0, Convert.ToDouble(Value("SELECT quantity FROM tb_trPerticular WHERE tr_no = 2")));
+            Assert.Equal(new[] { 0.0, 900.0 }, TestApp.Sql("SELECT DR, CR FROM tb_Ledger WHERE trNo = 2 AND AC_ID = 70").Rows[0].ItemArray.Select(Convert.ToDouble));
             Assert.Equal("5", Value("SELECT InstockID FROM tb_Stocks WHERE stock_id = 5 AND sub_stock_id = 1"));
 
             f = ReopenSaleReturn();
@@ -129,6 +133,35 @@ namespace SyviRen.Tests
             Assert.Equal("0", Value("SELECT COUNT(*) FROM tb_transactions WHERE trType = 'Sale Return'"));
             Assert.Equal("0", Value("SELECT COUNT(*) FROM tb_Ledger WHERE trNo = 2"));
             Assert.Equal("3", Value("SELECT InstockID FROM tb_Stocks WHERE stock_id = 5 AND sub_stock_id = 1"));
+        }
+
+        [Fact]
+        public void SaleReturnPickedAgainThroughItsBillIsUpdatedNotSavedTwice()
+        {
+            TestApp.Fresh();
+            SeedSale();
+            SaveSaleReturn();
+
+            frmSaleReturn f = OpenSaleReturn();
+            TestApp.Dialogs(() => TestApp.Call(f, "button6_Click"), d =>
+            {
+                if (d is frmViewTr)
+                {
+                    PickFirst(d);
+                }
+                else if (d is frmShowSaleItems)
+                {
+                    d.DialogResult = DialogResult.Cancel;
+                }
+                else
+                {
+                    TestApp.Answer(d);
+                }
+            });
+            Assert.Equal("2", C<Label>(f, "lbltrNO").Text);
+            Assert.Contains(TestApp.Dialogs(() => TestApp.Call(f, "button1_Click")), t => t.Contains("Sale Return Recorded Successfully"));
+            f.Close();
+            Assert.Equal("1", Value("SELECT COUNT(*) FROM tb_transactions WHERE trType = 'Sale Return'"));
         }
 
         [Fact]
@@ -286,6 +319,7 @@ namespace SyviRen.Tests
             Assert.Equal("60", tr["Ac_id"].ToString());
             Assert.Equal(1120.0, Convert.ToDouble(tr["Gross_Amount"]));
             Assert.Equal("1", Value("SELECT COUNT(*) FROM tb_trPerticular WHERE tr_no = 2"));
+            Assert.Equal(1000.0, Convert.ToDouble(Value("SELECT pur_total FROM tb_stock_summary WHERE trType = 'Purchase Return'")));
             Assert.Equal("2", Value("SELECT InstockID FROM tb_Stocks WHERE stock_id = 5 AND sub_stock_id = 1"));
             Assert.Equal("4", Value("SELECT InstockID FROM tb_Stocks WHERE stock_id = 5 AND sub_stock_id = 2"));
             Assert.Equal(1120.0, Convert.ToDouble(Value("SELECT DR FROM tb_Ledger WHERE trNo = 2 AND AC_ID = 60 AND DR > 0")));
