@@ -103,7 +103,7 @@ namespace SyviRen.Tests
             Assert.Equal(0, TestApp.Sql("SELECT * FROM tb_AcMaster WHERE Ac_ID = " + acId).Rows.Count);
         }
 
-        /// <summary>Add, search, load and edit, then delete, through a first-commit master's handlers.</summary>
+        /// <summary>Add, search, load and edit, then delete, through a master screen's own handlers.</summary>
         static void AddEditSearchDelete(Form f, string under, string save, Action fill = null)
         {
             f.Show();
