@@ -659,18 +659,18 @@ namespace SyviRen
 
 
                         // Each charge goes into the table for the base it applies to. A charge_on
-                        // value outside these three is not loaded. Serial numbers start at 1
-                        // within each table.
+                        // value outside these three is not loaded. Each gets the next serial in
+                        // its table.
                         if (charge_on == "Total Amount")
                         {
 
-                            DtOnTotal.Rows.Add(new object[] { DtOnTotal.Rows.Count + 1, ac_id, charge_Name, plusminus,per, amt, amtwithsign, taxper, cgstPer, cgstAmt,
+                            DtOnTotal.Rows.Add(new object[] { nextSerial(DtOnTotal), ac_id, charge_Name, plusminus,per, amt, amtwithsign, taxper, cgstPer, cgstAmt,
                         sgstPer,sgstAmt, igstPer, igstAmt, gstAmt });
 
                         }
                         else if (charge_on == "Net Amount")
                         {
-                            DtOnnet.Rows.Add(new object[] { DtOnnet.Rows.Count + 1, ac_id, charge_Name, plusminus,per, amt, amtwithsign, taxper, cgstPer, cgstAmt,
+                            DtOnnet.Rows.Add(new object[] { nextSerial(DtOnnet), ac_id, charge_Name, plusminus,per, amt, amtwithsign, taxper, cgstPer, cgstAmt,
                         sgstPer,sgstAmt, igstPer, igstAmt, gstAmt });
 
 
@@ -678,7 +678,7 @@ namespace SyviRen
                         }
                         else if (charge_on == "Total Taxable")
                         {
-                            DtonTaxable.Rows.Add(new object[] { DtonTaxable.Rows.Count + 1, ac_id, charge_Name, plusminus,per, amt, amtwithsign, taxper, cgstPer, cgstAmt,
+                            DtonTaxable.Rows.Add(new object[] { nextSerial(DtonTaxable), ac_id, charge_Name, plusminus,per, amt, amtwithsign, taxper, cgstPer, cgstAmt,
                         sgstPer,sgstAmt, igstPer, igstAmt, gstAmt });
 
 
@@ -689,7 +689,8 @@ namespace SyviRen
                         int onIndex = Array.IndexOf(new[] { "Total Amount", "Net Amount", "Total Taxable" }, charge_on);
                         if (onIndex >= 0 && Convert.ToDouble(gstAmt) != 0)
                         {
-                            int srNoGst = new[] { DtOnTotal, DtOnnet, DtonTaxable }[onIndex].Rows.Count;
+                            DataTable charges = new[] { DtOnTotal, DtOnnet, DtonTaxable }[onIndex];
+                            object srNoGst = charges.Rows[charges.Rows.Count - 1]["srNO"];
                             string sign = plusminus == "+ Plus" ? "" : "-";
                             if (Convert.ToDouble(igstAmt) != 0)
                                 dtGst.Rows.Add(srNoGst, "IGST (" + charge_Name + ")", plusminus, "0", 0, "0", 0, igstPer, sign + igstAmt, sign + igstAmt);
