@@ -582,7 +582,7 @@ namespace SyviRen
                     txtQualifiaction.Text = dt.Rows[0]["Qualification"].ToString();
                     txtDeisgnation.Text = dt.Rows[0]["Designation"].ToString();
                     string department = dt.Rows[0]["Department"].ToString();
-                    int depId; if (int.TryParse(department, out depId)) cbDepartment.SelectedValue = depId;
+                    if (int.TryParse(department, out int depId)) cbDepartment.SelectedValue = depId;
                     txtRemark.Text = dt.Rows[0]["Remark"].ToString();
 
                     lblImgUrl.Text = dt.Rows[0]["imgUrl"].ToString();

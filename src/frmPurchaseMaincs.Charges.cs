@@ -1065,8 +1065,7 @@ namespace SyviRen
             int max = 0;
             foreach (DataRow r in dt.Rows)
             {
-                int v;
-                if (int.TryParse(r["srNO"].ToString(), out v) && v > max) max = v;
+                if (int.TryParse(r["srNO"].ToString(), out int v) && v > max) max = v;
             }
             return max + 1;
         }
