@@ -602,11 +602,11 @@ namespace SyviRen
         {
             try
             {
-                // tr_id is compared as quoted text here, while the other loaders compare it as a
-                // number.
-                string query = "select * from tb_trTaxes where tr_id IN ('" + string.Join("','", (value1 ?? string.Empty).Split(',').Select(v => SqlText(v.Trim())).ToArray()) + "')";
-                DataTable dt = new DataTable();
-                dt = cf.fillcombobox(query);
+                // tr_id is compared as text here, one parameter per id of a comma-separated list,
+                // while the other loaders compare it as a number.
+                string[] ids = (value1 ?? string.Empty).Split(',');
+                string query = "select * from tb_trTaxes where tr_id IN (" + string.Join(",", ids.Select((v, n) => "@t" + n)) + ")";
+                DataTable dt = cf.ExecuteParameterizedQuery(query, Enumerable.Range(0, ids.Length).ToDictionary(n => "@t" + n, n => (object)ids[n].Trim()));
                 if (dt.Rows.Count > 0)
                 {
                     for (int i = 0; i < dt.Rows.Count; i++)
