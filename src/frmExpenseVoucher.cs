@@ -298,7 +298,8 @@ namespace SyviRen
             Create_Ledger_DB();
             getNextSerial();
             lblVoucherType.Text = voucherType;
-            cmbBank.SelectedIndex = 0;
+            if (cmbBank.Items.Count > 0)
+                cmbBank.SelectedIndex = 0;
 
             if (fromPage == "Ledger")
             {
@@ -511,9 +512,9 @@ namespace SyviRen
 
         private void chkIgst_CheckedChanged(object sender, EventArgs e)
         {
-            if (txtAmount.Text != string.Empty && Convert.ToDouble(txtAmount.Text) > 0)
+            if (decimal.TryParse(txtAmount.Text, out decimal amount) && amount > 0)
             {
-                if (txtgstPer.Text != string.Empty && Convert.ToDouble(txtgstPer.Text) > 0)
+                if (decimal.TryParse(txtgstPer.Text, out decimal gstPer) && gstPer > 0)
                 {
                     calculateGST(Convert.ToDecimal(txtAmount.Text), Convert.ToDecimal(txtgstPer.Text));
                 }
@@ -526,9 +527,9 @@ namespace SyviRen
 
         private void txtgstPer_TextChanged(object sender, EventArgs e)
         {
-            if (txtAmount.Text != string.Empty && Convert.ToDouble(txtAmount.Text) > 0)
+            if (decimal.TryParse(txtAmount.Text, out decimal amount) && amount > 0)
             {
-                if (txtgstPer.Text != string.Empty && Convert.ToDouble(txtgstPer.Text) > 0)
+                if (decimal.TryParse(txtgstPer.Text, out decimal gstPer) && gstPer > 0)
                 {
                     calculateGST(Convert.ToDecimal(txtAmount.Text), Convert.ToDecimal(txtgstPer.Text));
                 }
@@ -564,7 +565,8 @@ namespace SyviRen
                         cf.UpdateLog("Added / Updated " + lblVoucherType.Text + " Entry ", lblVoucherType.Text + " Entry", txtledgerno.Text + "--" + txtrefid.Text);
                         queryList.Clear();
                         getNextSerial();
-                        cmbBank.SelectedIndex = 0;
+                        if (cmbBank.Items.Count > 0)
+                            cmbBank.SelectedIndex = 0;
                         cmbPaymentMode.SelectedIndex = 0;
                         txtAccId.Text = txtAccName.Text = txtAmount.Text = txtNaration.Text = string.Empty;
                         lblcgst.Text = lblsgst.Text = lbligst.Text = lbltotal.Text = "0";
@@ -1262,21 +1264,21 @@ namespace SyviRen
                 e.Graphics.DrawString(("GSTIN : " + gstin), new Font("Bahnschrif", 9, FontStyle.Regular), boldBrush, new PointF(middleCanvasBegin, c));
 
                 c = c + 20;
-                textSize = e.Graphics.MeasureString("Tax Invoice", new Font("Arial", 12, FontStyle.Underline));
+                textSize = e.Graphics.MeasureString("Receipt", new Font("Arial", 12, FontStyle.Underline));
                 middleCanvasBegin = (pageWidth - textSize.Width) / 2;
-                e.Graphics.DrawString("Credit Note", new Font("Arial", 12, FontStyle.Underline), boldBrush, new PointF(middleCanvasBegin, c));
+                e.Graphics.DrawString("Receipt", new Font("Arial", 12, FontStyle.Underline), boldBrush, new PointF(middleCanvasBegin, c));
 
                 c = c + 25;
                 a = 5;
                 e.Graphics.DrawString("Voucher No : " + txtvoucherNo.Text, new Font("Arial", 8, FontStyle.Regular), boldBrush, new PointF(a, c));
                 a = 180;
-                e.Graphics.DrawString("Date : " + DateTime.Now.ToString("dd/MM/yyyy"), new Font("Arial", 8, FontStyle.Regular), boldBrush, new PointF(a, c));
+                e.Graphics.DrawString("Date : " + dateTimePicker2.Text, new Font("Arial", 8, FontStyle.Regular), boldBrush, new PointF(a, c));
 
                 c = c + 15;
                 a = 5;
                 e.Graphics.DrawString("Customer Name: " + txtAccName.Text, new Font("Arial", 8, FontStyle.Regular), boldBrush, new PointF(a, c));
                 c = c + 15;
-                e.Graphics.DrawString("Mobile No: " + txtAccId.Text, new Font("Arial", 8, FontStyle.Regular), boldBrush, new PointF(a, c)); ;
+                e.Graphics.DrawString("Mobile No: " + bankName, new Font("Arial", 8, FontStyle.Regular), boldBrush, new PointF(a, c)); ;
 
                 c = c + 15;
 
@@ -1310,6 +1312,11 @@ namespace SyviRen
                 blackPen.Dispose();
 
                 c = c + 10;
+
+                // The voucher's one line: the account and the amount paid, with its GST when it has one.
+                e.Graphics.DrawString("1", new Font("Arial", 7, FontStyle.Regular), boldBrush, new PointF(5, c + 15));
+                e.Graphics.DrawString(txtAccName.Text, new Font("Arial", 7, FontStyle.Regular), boldBrush, new PointF(25, c + 15));
+                e.Graphics.DrawString(checkBox1.Checked ? lbltotal.Text : txtAmount.Text, new Font("Arial", 7, FontStyle.Regular), boldBrush, new PointF(185, c + 15));
 
                 y = c + 25;
                 blackPen = new Pen(Color.Black, 1);

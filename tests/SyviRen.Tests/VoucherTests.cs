@@ -79,6 +79,35 @@ namespace SyviRen.Tests
             return preview.GetPreviewPageInfo().Length;
         }
 
+        static List<string> drawnTexts;
+        static bool drawPatched;
+
+        static void RecordDrawn(object[] __args) => drawnTexts?.Add(__args[0] as string);
+
+        /// <summary>The texts that Graphics.DrawString draws while print runs.</summary>
+        static List<string> Drawn(Action print)
+        {
+            if (!drawPatched)
+            {
+                drawPatched = true;
+                HarmonyLib.Harmony harmony = new HarmonyLib.Harmony("SyviRen.Tests.Drawn");
+                foreach (System.Reflection.MethodInfo m in typeof(Graphics).GetMethods().Where(m => m.Name == "DrawString"))
+                {
+                    harmony.Patch(m, prefix: new HarmonyLib.HarmonyMethod(typeof(VoucherTests).GetMethod(nameof(RecordDrawn), System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic)));
+                }
+            }
+            drawnTexts = new List<string>();
+            try
+            {
+                print();
+                return drawnTexts;
+            }
+            finally
+            {
+                drawnTexts = null;
+            }
+        }
+
         [Fact]
         public void PaymentAndReceiptPostOppositeSidesNumberedPerType()
         {
@@ -236,9 +265,48 @@ namespace SyviRen.Tests
             Reopen(expense, "1");
             Assert.Equal("1000", TestApp.Field<TextBox>(expense, "txtAmount").Text);
             Assert.Equal(1, PrintedPages(expense, "btnPrint_Click"));
+            CommanFunctions.VoucherPrintCategory = "Thermal";
+            try
+            {
+                List<string> slip = Drawn(() => PrintedPages(expense, "btnPrint_Click"));
+                Assert.Contains("Receipt", slip);
+                Assert.DoesNotContain("Credit Note", slip);
+                Assert.Contains(TestApp.Field<Label>(expense, "lbltotal").Text, slip);
+            }
+            finally
+            {
+                CommanFunctions.VoucherPrintCategory = "A4";
+            }
             TestApp.Dialogs(() => TestApp.Call(expense, "btnDelete_Click"));
             Assert.Empty(TestApp.Sql("SELECT * FROM tb_Ledger WHERE EntryType = 'Expense Voucher'").Rows);
             Assert.Empty(TestApp.Sql("SELECT * FROM tb_transactions WHERE trType = 'Expense Voucher'").Rows);
+        }
+
+        [Fact]
+        public void ExpenseVoucherOpensAndSavesWithoutABankAndTakesALetterInItsGstPercent()
+        {
+            TestApp.Fresh();
+            TestApp.Exec("INSERT INTO tb_AcMaster (Ac_ID, sub_Acc_ID, Account_Name, Under, Opening_Balance, CRDR) VALUES (502, 1, 'Tea and Snacks', 'Indirect Expenses', 0, 'Dr')");
+            // Mono hands an exception thrown in Load to Application.ThreadException.
+            Exception thrown = null;
+            System.Threading.ThreadExceptionEventHandler record = (s, e) => thrown = e.Exception;
+            Application.ThreadException += record;
+            try
+            {
+                frmExpenseVoucher expense = Open(new frmExpenseVoucher());
+                Set(expense, "txtAccId", "502");
+                Set(expense, "txtAccName", "Tea and Snacks");
+                Set(expense, "txtAmount", "1000");
+                TestApp.Dialogs(() => Set(expense, "txtgstPer", "1a"));
+                Set(expense, "txtgstPer", "0");
+                Save(expense);
+            }
+            finally
+            {
+                Application.ThreadException -= record;
+            }
+            Assert.Null(thrown);
+            Assert.Equal("502:1000:0 3:0:1000", Rows("Expense Voucher", 1));
         }
 
         [Fact]
