@@ -643,7 +643,7 @@ namespace SyviRen
                 {
                     if (CommanFunctions.FromIndianCurrencyFormat(lblrewardAmountForSelected.Text) > 0 || CommanFunctions.FromIndianCurrencyFormat(lbldisocuntonItem.Text) > 0)
                     {
-                        txtCashCr.Text = CommanFunctions.ToIndianCurrencyFormat(Convert.ToDouble(disScheme) - (CommanFunctions.FromIndianCurrencyFormat(lblrewardAmountForSelected.Text) + CommanFunctions.FromIndianCurrencyFormat(lbldisocuntonItem.Text)));
+                        txtCashCr.Text = CommanFunctions.ToIndianCurrencyFormat(Convert.ToDouble(sum) - (CommanFunctions.FromIndianCurrencyFormat(lblrewardAmountForSelected.Text) + Convert.ToDouble(amountAftrDis)));
                     }
 
                     else
