@@ -265,6 +265,7 @@ namespace SyviRen.Tests
             Reopen(expense, "1");
             Assert.Equal("1000", TestApp.Field<TextBox>(expense, "txtAmount").Text);
             Assert.Equal(1, PrintedPages(expense, "btnPrint_Click"));
+            string category = CommanFunctions.VoucherPrintCategory;
             CommanFunctions.VoucherPrintCategory = "Thermal";
             try
             {
@@ -275,7 +276,7 @@ namespace SyviRen.Tests
             }
             finally
             {
-                CommanFunctions.VoucherPrintCategory = "A4";
+                CommanFunctions.VoucherPrintCategory = category;
             }
             TestApp.Dialogs(() => TestApp.Call(expense, "btnDelete_Click"));
             Assert.Empty(TestApp.Sql("SELECT * FROM tb_Ledger WHERE EntryType = 'Expense Voucher'").Rows);
